@@ -1,6 +1,5 @@
 namespace WTE
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class Form1 : System.Windows.Forms.Form
 	{
 		internal virtual System.Windows.Forms.OpenFileDialog OpenFileDialog1 { get; set; }
@@ -10,7 +9,6 @@ namespace WTE
 		internal virtual System.Windows.Forms.Label template { get; set; }
 		internal virtual System.Windows.Forms.MenuStrip MenuStrip1 { get; set; }
 		internal virtual System.Windows.Forms.ToolStripMenuItem メニューToolStripMenuItem { get; set; }
-		private System.Windows.Forms.ToolStripMenuItem _開くToolStripMenuItem;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem 開くToolStripMenuItem
 		{
@@ -29,7 +27,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripMenuItem _開くToolStripMenuItem1;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem 開くToolStripMenuItem1
 		{
@@ -48,7 +45,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripMenuItem _名前をつけて保存ToolStripMenuItem;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem 名前をつけて保存ToolStripMenuItem
 		{
@@ -67,7 +63,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripMenuItem _上書き保存ToolStripMenuItem;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem 上書き保存ToolStripMenuItem
 		{
@@ -88,7 +83,6 @@ namespace WTE
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem 機能ToolStripMenuItem { get; set; }
 		internal virtual System.Windows.Forms.ToolStripMenuItem その他ToolStripMenuItem { get; set; }
-		private System.Windows.Forms.ToolStripMenuItem _バージョン情報ToolStripMenuItem;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem バージョン情報ToolStripMenuItem
 		{
@@ -108,7 +102,6 @@ namespace WTE
 		}
 
 		internal virtual System.Windows.Forms.ToolStrip ToolStrip1 { get; set; }
-		private System.Windows.Forms.ToolStripButton _ToolStripButton1;
 
 		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton1
 		{
@@ -127,7 +120,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripButton _ToolStripButton2;
 
 		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton2
 		{
@@ -146,7 +138,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripButton _ToolStripButton3;
 
 		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton3
 		{
@@ -165,7 +156,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripButton _ToolStripButton4;
 
 		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton4
 		{
@@ -184,7 +174,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripButton _ToolStripButton5;
 
 		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton5
 		{
@@ -204,7 +193,6 @@ namespace WTE
 		}
 
 		internal virtual System.Windows.Forms.ToolStripSeparator ToolStripMenuItem1 { get; set; }
-		private System.Windows.Forms.ToolStripMenuItem _終了ToolStripMenuItem;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem 終了ToolStripMenuItem
 		{
@@ -225,7 +213,6 @@ namespace WTE
 
 		internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator1 { get; set; }
 		internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator2 { get; set; }
-		private System.Windows.Forms.ToolStripButton _ToolStripButton6;
 
 		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton6
 		{
@@ -244,7 +231,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripButton _ToolStripButton7;
 
 		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton7
 		{
@@ -263,7 +249,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripMenuItem _テキストを右端で折り返すToolStripMenuItem;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem テキストを右端で折り返すToolStripMenuItem
 		{
@@ -282,7 +267,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripMenuItem _入力チェックを行うToolStripMenuItem;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem 入力チェックを行うToolStripMenuItem
 		{
@@ -303,7 +287,6 @@ namespace WTE
 
 		internal virtual System.Windows.Forms.TextBox TextBox2 { get; set; }
 		internal virtual System.Windows.Forms.ToolStripLabel ToolStripLabel1 { get; set; }
-		private System.Windows.Forms.ToolStripComboBox _ToolStripComboBox1;
 
 		internal virtual System.Windows.Forms.ToolStripComboBox ToolStripComboBox1
 		{
@@ -322,7 +305,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.TextBox _TextBox1;
 
 		internal virtual System.Windows.Forms.TextBox TextBox1
 		{
@@ -356,7 +338,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripButton _ToolStripButton8;
 
 		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton8
 		{
@@ -375,7 +356,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripButton _ToolStripButton10;
 
 		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton10
 		{
@@ -394,7 +374,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripButton _ToolStripButton9;
 
 		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton9
 		{
@@ -414,7 +393,6 @@ namespace WTE
 		}
 
 		internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator3 { get; set; }
-		private System.Windows.Forms.Timer _Timer1;
 
 		internal virtual System.Windows.Forms.Timer Timer1
 		{
@@ -441,7 +419,6 @@ namespace WTE
 		internal virtual System.Windows.Forms.Label Label2 { get; set; }
 		internal virtual System.Windows.Forms.PictureBox tatesen { get; set; }
 		internal virtual System.Windows.Forms.ToolStripMenuItem その他OToolStripMenuItem { get; set; }
-		private System.Windows.Forms.ToolStripMenuItem _他のツールを見るToolStripMenuItem;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem 他のツールを見るToolStripMenuItem
 		{
@@ -460,7 +437,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripMenuItem _ゲームで遊ぶToolStripMenuItem;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem ゲームで遊ぶToolStripMenuItem
 		{
@@ -479,7 +455,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripButton _ToolStripButton11;
 
 		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton11
 		{
@@ -501,7 +476,6 @@ namespace WTE
 		internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator6 { get; set; }
 		internal virtual System.Windows.Forms.Label colorwin { get; set; }
 		internal virtual System.Windows.Forms.Label tenpuresuu { get; set; }
-		private System.Windows.Forms.ToolStripButton _ToolStripButton12;
 
 		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton12
 		{
@@ -521,7 +495,6 @@ namespace WTE
 		}
 
 		internal virtual System.Windows.Forms.Label phraseTab { get; set; }
-		private System.Windows.Forms.ToolStripMenuItem _クリップボード経由で挿入ToolStripMenuItem;
 
 		internal virtual System.Windows.Forms.ToolStripMenuItem クリップボード経由で挿入ToolStripMenuItem
 		{
@@ -542,7 +515,6 @@ namespace WTE
 
 		internal virtual System.Windows.Forms.Label cbKeiyudeInsert { get; set; }
 		internal virtual System.Windows.Forms.ToolStrip ToolStrip2 { get; set; }
-		private System.Windows.Forms.ToolStripButton _ToolStripButton13;
 
 		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton13
 		{
@@ -561,7 +533,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripButton _ToolStripButton14;
 
 		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton14
 		{
@@ -583,7 +554,6 @@ namespace WTE
 		internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator7 { get; set; }
 		internal virtual System.Windows.Forms.ToolStripLabel ToolStripLabel4 { get; set; }
 		internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator8 { get; set; }
-		private System.Windows.Forms.ToolStripTextBox _ToolStripTextBox1;
 
 		internal virtual System.Windows.Forms.ToolStripTextBox ToolStripTextBox1
 		{
@@ -602,7 +572,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripButton _ToolStripButton15;
 
 		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton15
 		{
@@ -621,7 +590,6 @@ namespace WTE
 			}
 		}
 
-		private System.Windows.Forms.ToolStripButton _ToolStripButton16;
 
 		internal virtual System.Windows.Forms.ToolStripButton ToolStripButton16
 		{

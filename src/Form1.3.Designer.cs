@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 namespace WTE
 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form
     {
         #region VB converted

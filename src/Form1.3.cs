@@ -14,7 +14,6 @@ using WTE.My;
 
 namespace WTE
 {
-    [DesignerGenerated()]
     public partial class Form1 : Form
     {
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]

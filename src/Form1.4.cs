@@ -39,7 +39,7 @@ namespace WTE
 					}
 				}
 				this.サブウィンドウを全面表示ToolStripMenuItem.Text = "□サブウィンドウを前面表示";
-				Form1.configdata[12] = 0;
+				this.configdata[12] = 0;
 			}
 			else
 			{
@@ -52,7 +52,7 @@ namespace WTE
 					(MyProject.Forms.Form2 as Form2).Owner = this;
 				}
 				this.サブウィンドウを全面表示ToolStripMenuItem.Text = "■サブウィンドウを前面表示";
-				Form1.configdata[12] = 1;
+				this.configdata[12] = 1;
 			}
 		}
 
@@ -61,12 +61,12 @@ namespace WTE
 			if (Operators.CompareString(this.挿入後メインフォームにフォーカスを移すToolStripMenuItem.Text, "■挿入後メインフォームにフォーカスを移す", false) == 0)
 			{
 				this.挿入後メインフォームにフォーカスを移すToolStripMenuItem.Text = "□挿入後メインフォームにフォーカスを移す";
-				Form1.configdata[13] = 0;
+				this.configdata[13] = 0;
 			}
 			else
 			{
 				this.挿入後メインフォームにフォーカスを移すToolStripMenuItem.Text = "■挿入後メインフォームにフォーカスを移す";
-				Form1.configdata[13] = 1;
+				this.configdata[13] = 1;
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace WTE
 		{
 			if (this.TextBox1.SelectedText.Length > 0)
 			{
-				Form1.saishomoji = this.TextBox1.SelectedText;
+				this.saishomoji = this.TextBox1.SelectedText;
 			}
 
             var form = new Form7();
@@ -131,16 +131,16 @@ namespace WTE
 			checked
 			{
 				// Slot 0 is the floor; undo never goes below it.
-				if (Form1.TextPossition != 0L)
+				if (this.TextPossition != 0L)
 				{
 					// Set before assigning Text, because that assignment raises TextChanged; the
 					// flag makes that one event be skipped instead of being recorded as a new edit
 					// that would drop the redo entries.
-					Form1.TextchangeFlag = true;
-					Form1.TextPossition -= 1L;
-					this.TextBox1.Text = Form1.UndoTable[(int)Form1.TextPossition].uText;
-					this.TextBox1.SelectionStart = (int)Form1.UndoTable[(int)Form1.TextPossition].uSelstart;
-					this.TextBox1.SelectionLength = (int)Form1.UndoTable[(int)Form1.TextPossition].uSellength;
+					this.TextchangeFlag = true;
+					this.TextPossition -= 1L;
+					this.TextBox1.Text = this.UndoTable[(int)this.TextPossition].uText;
+					this.TextBox1.SelectionStart = (int)this.UndoTable[(int)this.TextPossition].uSelstart;
+					this.TextBox1.SelectionLength = (int)this.UndoTable[(int)this.TextPossition].uSellength;
 					this.TextBox1.ScrollToCaret();
 				}
 			}
@@ -150,13 +150,13 @@ namespace WTE
 		{
 			checked
 			{
-				if (Form1.TextPossition < Form1.UndoPossition)
+				if (this.TextPossition < this.UndoPossition)
 				{
-					Form1.TextchangeFlag = true;
-					Form1.TextPossition += 1L;
-					this.TextBox1.Text = Form1.UndoTable[(int)Form1.TextPossition].uText;
-					this.TextBox1.SelectionStart = (int)Form1.UndoTable[(int)Form1.TextPossition].uSelstart;
-					this.TextBox1.SelectionLength = (int)Form1.UndoTable[(int)Form1.TextPossition].uSellength;
+					this.TextchangeFlag = true;
+					this.TextPossition += 1L;
+					this.TextBox1.Text = this.UndoTable[(int)this.TextPossition].uText;
+					this.TextBox1.SelectionStart = (int)this.UndoTable[(int)this.TextPossition].uSelstart;
+					this.TextBox1.SelectionLength = (int)this.UndoTable[(int)this.TextPossition].uSellength;
 					this.TextBox1.ScrollToCaret();
 				}
 			}
@@ -166,24 +166,24 @@ namespace WTE
 		{
 			// Each user edit stores text, selection start and length at the next slot;
 			// UndoPossition marks the last slot redo may reach.
-			if (!Form1.TextchangeFlag)
+			if (!this.TextchangeFlag)
 			{
 				checked
 				{
-					Form1.TextPossition += 1L;
+					this.TextPossition += 1L;
 					// Resizes the table to TextPossition + 1 entries, so a new edit after some
 					// undos discards every later entry. Example: at position 2 of 5 entries, an
 					// edit gives position 3 and exactly 4 entries.
-					Form1.UndoTable = (Form1.UnDn[])Utils.CopyArray((Array)Form1.UndoTable, new Form1.UnDn[(int)(Form1.TextPossition + 1L - 1L + 1)]);
-					Form1.UndoPossition = Form1.TextPossition;
-					Form1.UndoTable[(int)Form1.TextPossition].uSellength = this.TextBox1.SelectionLength;
-					Form1.UndoTable[(int)Form1.TextPossition].uSelstart = this.TextBox1.SelectionStart;
-					Form1.UndoTable[(int)Form1.TextPossition].uText = this.TextBox1.Text;
+					this.UndoTable = (Form1.UnDn[])Utils.CopyArray((Array)this.UndoTable, new Form1.UnDn[(int)(this.TextPossition + 1L - 1L + 1)]);
+					this.UndoPossition = this.TextPossition;
+					this.UndoTable[(int)this.TextPossition].uSellength = this.TextBox1.SelectionLength;
+					this.UndoTable[(int)this.TextPossition].uSelstart = this.TextBox1.SelectionStart;
+					this.UndoTable[(int)this.TextPossition].uText = this.TextBox1.Text;
 				}
 			}
 			else
 			{
-				Form1.TextchangeFlag = false;
+				this.TextchangeFlag = false;
 			}
 		}
 
@@ -193,9 +193,9 @@ namespace WTE
 			{
 				// Keeps only slot 0 and puts both positions back to 0, which empties the undo and
 				// redo history.
-				Form1.UndoTable = (Form1.UnDn[])Utils.CopyArray((Array)Form1.UndoTable, new Form1.UnDn[1]);
-				Form1.TextPossition = 0L;
-				Form1.UndoPossition = 0L;
+				this.UndoTable = (Form1.UnDn[])Utils.CopyArray((Array)this.UndoTable, new Form1.UnDn[1]);
+				this.TextPossition = 0L;
+				this.UndoPossition = 0L;
 			}
 		}
 
@@ -242,15 +242,15 @@ namespace WTE
 		{
 			// Slot 15 holds the colour mode: 0 switches to green on black, anything else back to
 			// the system window colours.
-			if (Operators.ConditionalCompareObjectEqual(Form1.configdata[15], 0, false))
+			if (Operators.ConditionalCompareObjectEqual(this.configdata[15], 0, false))
 			{
-				Form1.configdata[15] = 1;
+				this.configdata[15] = 1;
 				this.TextBox1.BackColor = Color.Black;
 				this.TextBox1.ForeColor = Color.FromArgb(0, 192, 0);
 			}
 			else
 			{
-				Form1.configdata[15] = 0;
+				this.configdata[15] = 0;
 				this.TextBox1.BackColor = Color.FromKnownColor(KnownColor.Window);
 				this.TextBox1.ForeColor = Color.FromKnownColor(KnownColor.WindowText);
 			}
@@ -259,7 +259,7 @@ namespace WTE
 		private void ToolStripButton23_Click_1(object sender, EventArgs e)
 		{
 			// "NOTHING" in slots 16 and 17 marks that no access token is stored.
-			if (Conversions.ToBoolean(Operators.AndObject(Operators.NotObject(Operators.CompareObjectEqual(Form1.configdata[16], "NOTHING", false)), Operators.NotObject(Operators.CompareObjectEqual(Form1.configdata[17], "NOTHING", false)))))
+			if (Conversions.ToBoolean(Operators.AndObject(Operators.NotObject(Operators.CompareObjectEqual(this.configdata[16], "NOTHING", false)), Operators.NotObject(Operators.CompareObjectEqual(this.configdata[17], "NOTHING", false)))))
 			{
 				DialogResult dialogResult = MessageBox.Show("既に認証は済んでいるようです。再度認証を行いますか？", "確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2);
 				// Only Cancel returns; both Yes and No go on to authorize again.
@@ -292,8 +292,8 @@ namespace WTE
 				return;
 			}
 			this.Label1.Text = "認証成功";
-			Form1.configdata[16] = this.tokens.AccessToken.ToString();
-			Form1.configdata[17] = this.tokens.AccessTokenSecret.ToString();
+			this.configdata[16] = this.tokens.AccessToken.ToString();
+			this.configdata[17] = this.tokens.AccessTokenSecret.ToString();
 		}
 
 		private void Twitterの連携を解除するToolStripMenuItem_Click(object sender, EventArgs e)
@@ -301,8 +301,8 @@ namespace WTE
 			DialogResult dialogResult = MessageBox.Show("Twitterの認証情報をクリアします。\rツイートやタイムラインを見ることが出来なくなりますがよろしいですか？", "確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2);
 			if (dialogResult == DialogResult.Yes)
 			{
-				Form1.configdata[16] = "NOTHING";
-				Form1.configdata[17] = "NOTHING";
+				this.configdata[16] = "NOTHING";
+				this.configdata[17] = "NOTHING";
 			}
 		}
 
@@ -324,7 +324,7 @@ namespace WTE
 					{
 						// Compared with the last successful tweet only; sakkinoTweet changes only
 						// on success.
-						if (Operators.CompareString(this.TextBox1.SelectedText, Form1.sakkinoTweet, false) != 0)
+						if (Operators.CompareString(this.TextBox1.SelectedText, this.sakkinoTweet, false) != 0)
 						{
 							try
 							{
@@ -335,7 +335,7 @@ namespace WTE
 									status => this.TextBox1.SelectedText
 								});
 								this.Label1.Text = "Tweetしました。";
-								Form1.sakkinoTweet = this.TextBox1.SelectedText;
+								this.sakkinoTweet = this.TextBox1.SelectedText;
 							}
 							catch (Exception ex)
 							{
@@ -371,7 +371,7 @@ namespace WTE
 					using (IEnumerator<CoreTweet.Status> enumerator = this.tokens.Statuses.HomeTimeline(new Expression<Func<string, object>>[]
 					{
 						count => this.ToolStripComboBox2.SelectedItem
-					}).Where(new Func<CoreTweet.Status, bool>(this.oh)).GetEnumerator())
+					}).Where(new Func<CoreTweet.Status, bool>(Form1.oh)).GetEnumerator())
 					{
 						while (enumerator.MoveNext())
 						{
@@ -391,14 +391,14 @@ namespace WTE
 							num++;
 							// Visual Basic comparison converts "1" to a number, so the integer 1
 							// stored by the menu toggle also matches.
-							if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(Form1.configdata[22], "1", false), DateTime.Compare(dateTime, Form1.mostNewTweet) < 0)))
+							if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(this.configdata[22], "1", false), DateTime.Compare(dateTime, this.mostNewTweet) < 0)))
 							{
 								break;
 							}
 							// Prepending gives oldest-first text with every entry ending in CRLF
 							// CRLF; appending gives newest-first with every entry starting with
 							// CRLF CRLF.
-							if (Operators.ConditionalCompareObjectEqual(Form1.configdata[21], "1", false))
+							if (Operators.ConditionalCompareObjectEqual(this.configdata[21], "1", false))
 							{
 								text = string.Concat(new string[]
 								{
@@ -440,7 +440,7 @@ namespace WTE
 				// shorter than 4, such as no statuses, is left as is.
 				if (text.Length >= 4)
 				{
-					if (Operators.ConditionalCompareObjectEqual(Form1.configdata[21], "0", false))
+					if (Operators.ConditionalCompareObjectEqual(this.configdata[21], "0", false))
 					{
 						text = text.Remove(0, 4);
 					}
@@ -453,7 +453,7 @@ namespace WTE
 				(MyProject.Forms.Form2 as Form2).phraseInsert();
 				// Updated only after a fetch without errors, so a failed fetch keeps the previous
 				// boundary.
-				Form1.mostNewTweet = newestTweet;
+				this.mostNewTweet = newestTweet;
 				this.Label1.Text = wabiTxtDefo;
 			}
 		}
@@ -465,7 +465,7 @@ namespace WTE
 				// Each pass adds exactly 10 characters to both strings, keeping colNo and memori
 				// aligned so the same Remove offsets work on both. Example: i = 5 gives "50" plus
 				// 8 spaces.
-				for (int i = 1; i <= (int)Math.Round(unchecked(250.0 + (double)Form1.memoriIkutsuMade / 10.0)); i++)
+				for (int i = 1; i <= (int)Math.Round(unchecked(250.0 + (double)this.memoriIkutsuMade / 10.0)); i++)
 				{
 					this.colNo += (i * 10).ToString();
 					int num = i;
@@ -487,51 +487,51 @@ namespace WTE
 				int num2 = 0;
 				do
 				{
-					Form1.textZahyo[num2, 0] = num2;
+					this.textZahyo[num2, 0] = num2;
 					num2++;
 				}
 				while (num2 <= 15);
 				int num3 = 0;
 				do
 				{
-					Form1.textZahyo[num3, 1] = this.texthairetsu[num3];
+					this.textZahyo[num3, 1] = this.texthairetsu[num3];
 					num3++;
 				}
 				while (num3 <= 15);
 				// Per-text-size pixel values for rows 0 to 15, read by SetColNo: column 2 is a
 				// threshold and column 3 a step width.
-				Form1.textZahyo[0, 2] = 4;
-				Form1.textZahyo[1, 2] = 4;
-				Form1.textZahyo[2, 2] = 4;
-				Form1.textZahyo[3, 2] = 5;
-				Form1.textZahyo[4, 2] = 5;
-				Form1.textZahyo[5, 2] = 6;
-				Form1.textZahyo[6, 2] = 6;
-				Form1.textZahyo[7, 2] = 7;
-				Form1.textZahyo[8, 2] = 8;
-				Form1.textZahyo[9, 2] = 8;
-				Form1.textZahyo[10, 2] = 9;
-				Form1.textZahyo[11, 2] = 10;
-				Form1.textZahyo[12, 2] = 10;
-				Form1.textZahyo[13, 2] = 13;
-				Form1.textZahyo[14, 2] = 17;
-				Form1.textZahyo[15, 2] = 25;
-				Form1.textZahyo[0, 3] = 6;
-				Form1.textZahyo[1, 3] = 6;
-				Form1.textZahyo[2, 3] = 7;
-				Form1.textZahyo[3, 3] = 8;
-				Form1.textZahyo[4, 3] = 8;
-				Form1.textZahyo[5, 3] = 10;
-				Form1.textZahyo[6, 3] = 11;
-				Form1.textZahyo[7, 3] = 12;
-				Form1.textZahyo[8, 3] = 14;
-				Form1.textZahyo[9, 3] = 15;
-				Form1.textZahyo[10, 3] = 16;
-				Form1.textZahyo[11, 3] = 18;
-				Form1.textZahyo[12, 3] = 19;
-				Form1.textZahyo[13, 3] = 24;
-				Form1.textZahyo[14, 3] = 32;
-				Form1.textZahyo[15, 3] = 48;
+				this.textZahyo[0, 2] = 4;
+				this.textZahyo[1, 2] = 4;
+				this.textZahyo[2, 2] = 4;
+				this.textZahyo[3, 2] = 5;
+				this.textZahyo[4, 2] = 5;
+				this.textZahyo[5, 2] = 6;
+				this.textZahyo[6, 2] = 6;
+				this.textZahyo[7, 2] = 7;
+				this.textZahyo[8, 2] = 8;
+				this.textZahyo[9, 2] = 8;
+				this.textZahyo[10, 2] = 9;
+				this.textZahyo[11, 2] = 10;
+				this.textZahyo[12, 2] = 10;
+				this.textZahyo[13, 2] = 13;
+				this.textZahyo[14, 2] = 17;
+				this.textZahyo[15, 2] = 25;
+				this.textZahyo[0, 3] = 6;
+				this.textZahyo[1, 3] = 6;
+				this.textZahyo[2, 3] = 7;
+				this.textZahyo[3, 3] = 8;
+				this.textZahyo[4, 3] = 8;
+				this.textZahyo[5, 3] = 10;
+				this.textZahyo[6, 3] = 11;
+				this.textZahyo[7, 3] = 12;
+				this.textZahyo[8, 3] = 14;
+				this.textZahyo[9, 3] = 15;
+				this.textZahyo[10, 3] = 16;
+				this.textZahyo[11, 3] = 18;
+				this.textZahyo[12, 3] = 19;
+				this.textZahyo[13, 3] = 24;
+				this.textZahyo[14, 3] = 32;
+				this.textZahyo[15, 3] = 48;
 			}
 		}
 
@@ -571,9 +571,9 @@ namespace WTE
 						int num4 = 0;
 						// Converts the caret's pixel x into on-screen cells using the threshold
 						// (column 2) and step width (column 3) for the current text size.
-						while (i > Form1.textZahyo[Form1.textsize, 2])
+						while (i > this.textZahyo[this.textsize, 2])
 						{
-							i -= (int)Form1.textZahyo[Form1.textsize, 3];
+							i -= (int)this.textZahyo[this.textsize, 3];
 							num4++;
 						}
 						int num5;
@@ -596,8 +596,8 @@ namespace WTE
 						// the catch below.
 						string colText = this.colNo.Remove(0, num5 - num4);
 						string memoriText = this.memori.Remove(0, num5 - num4);
-						colText = colText.Remove(Form1.memoriIkutsuMade);
-						memoriText = memoriText.Remove(Form1.memoriIkutsuMade);
+						colText = colText.Remove(this.memoriIkutsuMade);
+						memoriText = memoriText.Remove(this.memoriIkutsuMade);
 						this.TextBox3.Text = colText + "\r\n" + memoriText;
 					}
 				}
@@ -664,12 +664,12 @@ namespace WTE
 			if (Operators.CompareString(this.昇順でTLを取得するToolStripMenuItem.Text, "■昇順でTLを取得する", false) == 0)
 			{
 				this.昇順でTLを取得するToolStripMenuItem.Text = "□昇順でTLを取得する";
-				Form1.configdata[21] = 0;
+				this.configdata[21] = 0;
 			}
 			else
 			{
 				this.昇順でTLを取得するToolStripMenuItem.Text = "■昇順でTLを取得する";
-				Form1.configdata[21] = 1;
+				this.configdata[21] = 1;
 			}
 		}
 
@@ -678,12 +678,12 @@ namespace WTE
 			if (Operators.CompareString(this.取得したTLの内新規のもののみ表示ToolStripMenuItem.Text, "■取得したTLの内新規のもののみ表示", false) == 0)
 			{
 				this.取得したTLの内新規のもののみ表示ToolStripMenuItem.Text = "□取得したTLの内新規のもののみ表示";
-				Form1.configdata[22] = 0;
+				this.configdata[22] = 0;
 			}
 			else
 			{
 				this.取得したTLの内新規のもののみ表示ToolStripMenuItem.Text = "■取得したTLの内新規のもののみ表示";
-				Form1.configdata[22] = 1;
+				this.configdata[22] = 1;
 			}
 		}
 
@@ -711,25 +711,25 @@ namespace WTE
 
 		private void テンプレフレーズの内容を更新ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			Form1.labelrenewal = 1;
+			this.labelrenewal = 1;
 			this.labelname();
-			Form1.labelrenewal = 2;
+			this.labelrenewal = 2;
 			this.labelname();
 		}
 
 		private void ToolStripButton26_Click(object sender, EventArgs e)
 		{
-			if (Operators.ConditionalCompareObjectEqual(Form1.configdata[24], 0, false))
+			if (Operators.ConditionalCompareObjectEqual(this.configdata[24], 0, false))
 			{
 				this.ToolStripButton26.Image = My.Resources.Resources.wtt29;
 				this.ToolStripButton26.Text = "クリック：挿入しても改行しません";
-				Form1.configdata[24] = 1;
+				this.configdata[24] = 1;
 			}
 			else
 			{
 				this.ToolStripButton26.Image = My.Resources.Resources.wtt29b;
 				this.ToolStripButton26.Text = "クリック：挿入して改行します";
-				Form1.configdata[24] = 0;
+				this.configdata[24] = 0;
 			}
 		}
 
@@ -741,8 +741,8 @@ namespace WTE
 			{
 				try
 				{
-					Form1.configdata[4] = base.Width;
-					Form1.configdata[5] = base.Height;
+					this.configdata[4] = base.Width;
+					this.configdata[5] = base.Height;
 				}
 				catch (Exception ex)
 				{
@@ -796,7 +796,7 @@ namespace WTE
 							form2i = form2i + "\r\n◆" + text3.Replace("<title>", "");
 							text = text.Remove(0, text.IndexOf("<link>", StringComparison.OrdinalIgnoreCase) + "<link>".Length);
 							text3 = text.Remove(text.IndexOf("</link>", StringComparison.OrdinalIgnoreCase));
-							if (Operators.ConditionalCompareObjectEqual(Form1.configdata[26], 0, false))
+							if (Operators.ConditionalCompareObjectEqual(this.configdata[26], 0, false))
 							{
 								form2i = form2i + " (" + text3 + ")";
 							}

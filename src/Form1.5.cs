@@ -212,14 +212,14 @@ namespace WTE
 
         private void URLを表示しないToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Operators.CompareString(URLを表示しないToolStripMenuItem.Text, "■URLを表示しない", false) == 0)
+            if (Operators.CompareString(URLを表示しないToolStripMenuItem.Text, "■記事のURLを表示しない", false) == 0)
             {
-                URLを表示しないToolStripMenuItem.Text = "□URLを表示しない";
+                URLを表示しないToolStripMenuItem.Text = "□記事のURLを表示しない";
                 configdata[26] = (object)0;
             }
             else
             {
-                URLを表示しないToolStripMenuItem.Text = "■URLを表示しない";
+                URLを表示しないToolStripMenuItem.Text = "■記事のURLを表示しない";
                 configdata[26] = (object)1;
             }
         }

@@ -1,6 +1,5 @@
 namespace WTE
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class Form1 : System.Windows.Forms.Form
 	{
 

@@ -510,8 +510,8 @@ namespace WTE
 		public string closecheck;
 
 		/// <summary>
-		/// Created with the form, so it is never null at first use. fileOpenHistory and rssNews
-		/// have no initializer and stay null until assigned.
+		/// Created with the form, so it is never null at first use, like fileOpenHistory and
+		/// rssNews.
 		/// </summary>
 		public ArrayList configdata = new ArrayList();
 		/// <summary>
@@ -528,9 +528,9 @@ namespace WTE
 
 
 		/// <summary>
-		/// Same two-element rule as texthairetsu.
+		/// The counts offered for one timeline fetch, in the order of ToolStripComboBox2.
 		/// </summary>
-		public int[] timelineKensuu = new int[2];
+		public int[] timelineKensuu = { 10, 20, 50, 100, 150, 200 };
 
 
 		public string openedfilepath = "";
@@ -557,9 +557,9 @@ namespace WTE
 
 
 
-		private ArrayList fileOpenHistory;
+		private ArrayList fileOpenHistory = new ArrayList();
 		private string RSSTest;
-		private ArrayList rssNews;
+		private ArrayList rssNews = new ArrayList();
 		private string hoszonText;
 		private string henkoCheck;
 		public int selectedCellNoPH;
@@ -631,8 +631,8 @@ namespace WTE
 		private string memori;
 		private string kuuhaku;
 		private string colNo;
-		private int[,] textZahyo;
-		private int memoriIkutsuMade;
+		private int[,] textZahyo = new int[16, 4];
+		private int memoriIkutsuMade = 200;
 		/// <summary>
 		/// EM_GETSCROLLPOS and EM_SETSCROLLPOS are rich edit messages whose lParam is the address
 		/// of a POINT holding the scroll position.
