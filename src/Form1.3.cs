@@ -201,9 +201,9 @@ namespace WTE
                 SetLineNo();
                 SetColNo();
                 string nichiji = "(" + Conversions.ToString(hozonNichiji) + " 保存)";
-                // An unsaved hozonNichiji keeps the DateTime default, which is rendered as this
-                // string; in that case the saved-time part of the title is left out.
-                if (Operators.CompareString(hozonNichiji.ToString(), "0001/01/01 0:00:00", false) == 0)
+                // An unsaved hozonNichiji keeps the DateTime default; in that case the saved-time
+                // part of the title is left out, whatever the culture renders it as.
+                if (hozonNichiji == default(DateTime))
                     nichiji = "";
                 // タイトルバー表示してみよう
                 if (Operators.CompareString(henkoCheck, TextBox1.Text, false) != 0)

@@ -197,16 +197,19 @@ namespace WTE
 			{
 				global::System.Windows.Forms.DataGridViewRowPostPaintEventHandler value2 = DataGridView2_RowPostPaint;
 				global::System.Windows.Forms.KeyEventHandler value3 = KeyEnter;
+				global::System.Windows.Forms.DataGridViewCellEventHandler value4 = DataGridView2_CellContentDoubleClick_1;
 				if (_DataGridView2 != null)
 				{
 					_DataGridView2.RowPostPaint -= value2;
 					_DataGridView2.KeyDown -= value3;
+					_DataGridView2.CellContentDoubleClick -= value4;
 				}
 				_DataGridView2 = value;
 				if (_DataGridView2 != null)
 				{
 					_DataGridView2.RowPostPaint += value2;
 					_DataGridView2.KeyDown += value3;
+					_DataGridView2.CellContentDoubleClick += value4;
 				}
 			}
 		}

@@ -25,6 +25,10 @@ namespace WTE.Tests
         protected Ui()
         {
             Environment.CurrentDirectory = Dir;
+            foreach (string made in Directory.GetFiles(Dir, "*.txt"))
+            {
+                File.Delete(made);
+            }
             foreach (string file in Directory.GetFiles(Path.Combine(Dir, "shipped"), "*", SearchOption.AllDirectories))
             {
                 string target = Path.Combine(Dir, file.Substring(Path.Combine(Dir, "shipped").Length + 1));
@@ -80,13 +84,19 @@ namespace WTE.Tests
             }
             catch (TargetInvocationException e)
             {
-                throw e.InnerException;
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
             }
         }
 
         protected static T Field<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            Type type = form.GetType();
+            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null)
+            {
+                type = type.BaseType;
+            }
+            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
         /// <summary>
