@@ -265,7 +265,7 @@ namespace WTE
                 while (text.Length > 0)
                 {
                     // Takes the first character; text shrinks by one each pass.
-                    string text2 = text.Remove(1);
+                    string text2 = text.Substring(0, 1);
                     text = text.Remove(0, 1);
                     // Width is counted in Shift_JIS (code page 932) bytes. A 2-byte character that
                     // crosses the limit makes that line one byte longer. With 128, 127 bytes plus

@@ -102,11 +102,11 @@ namespace WTE.Tests
         /// <summary>
         /// Runs action; each modal window it opens takes the next reply: a message box the
         /// name of its button (its text goes to Shown), an input box its text, a file dialog
-        /// the file's path.
+        /// the file's path; any other window an Action that answers it.
         /// </summary>
-        protected void Answer(Action action, params string[] replies)
+        protected void Answer(Action action, params object[] replies)
         {
-            var queue = new Queue<string>(replies);
+            var queue = new Queue<object>(replies);
             var handled = new HashSet<Form>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
@@ -114,7 +114,13 @@ namespace WTE.Tests
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !handled.Contains(f)).ToList())
                 {
                     handled.Add(form);
-                    string reply = queue.Count > 0 ? queue.Dequeue() : "Cancel";
+                    object next = queue.Count > 0 ? queue.Dequeue() : "Cancel";
+                    string reply = next as string;
+                    if (next is Action<Form> answer)
+                    {
+                        answer(form);
+                        continue;
+                    }
                     FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     FieldInfo owner = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
                     if (text != null)
