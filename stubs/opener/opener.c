@@ -63,7 +63,7 @@ int access(const char *path, int mode)
     char buffer[4096];
     if (real_access == NULL)
         real_access = (int (*)(const char *, int))dlsym(RTLD_NEXT, "access");
-    if (url_in(path) != NULL || document(path, buffer, sizeof buffer) != NULL)
+    if (url_in(path) != NULL || ((mode & X_OK) && document(path, buffer, sizeof buffer) != NULL))
         return 0;
     return real_access(path, mode);
 }
