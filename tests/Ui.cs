@@ -21,6 +21,7 @@ namespace WTE.Tests
 
         /// <summary>What the answered windows said, in order.</summary>
         protected readonly List<string> Shown = new List<string>();
+        private readonly HashSet<Form> handled = new HashSet<Form>();
 
         protected Ui()
         {
@@ -107,7 +108,6 @@ namespace WTE.Tests
         protected void Answer(Action action, params object[] replies)
         {
             var queue = new Queue<object>(replies);
-            var handled = new HashSet<Form>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
@@ -165,6 +165,12 @@ namespace WTE.Tests
                 form.Close();
                 form.Dispose();
             }
+            MyProject.Forms.Form1?.Dispose();
+            MyProject.Forms.Form1 = null;
+            MyProject.Forms.Form2 = null;
+            MyProject.Forms.Form3 = null;
+            MyProject.Forms.Form5 = null;
+            MyProject.Forms.Form7 = null;
             Application.DoEvents();
         }
     }
