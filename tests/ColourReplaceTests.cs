@@ -1,0 +1,98 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using WTE.My;
+using Xunit;
+
+namespace WTE.Tests
+{
+    public class ColourReplaceTests : Ui
+    {
+        [Fact]
+        public void ColourWindowSetsInsertsAndRemembers()
+        {
+            Open();
+            F1.TextBox1.Text = "色:";
+            F1.TextBox1.Select(2, 0);
+            Call(F1, "ToolStripButton11_Click");
+            Form5 f5 = MyProject.Forms.Form5;
+            Assert.True(f5.Visible);
+            f5.txtRed.Text = "255";
+            f5.txtGreen.Text = "128";
+            f5.txtBlue.Text = "0";
+            Call(f5, "ChangeColorByText", f5.txtBlue, new KeyEventArgs(Keys.Return));
+            Assert.Equal("#FF8000", f5.tbColor16.Text);
+            Assert.Equal("255,128,0", f5.tbColor10.Text);
+            Assert.Equal(255, MySettings.Default.Red);
+            Assert.Equal(128, MySettings.Default.Green);
+
+            f5.trbBlue.Value = 16;
+            Call(f5, "ChangeColor");
+            Assert.Equal("16", f5.txtBlue.Text);
+            Call(f5, "Button2_Click");
+            Assert.Equal("色:#FF8010", F1.TextBox1.Text);
+            Call(f5, "Button3_Click");
+            Assert.Equal("色:#FF8010255,128,16", F1.TextBox1.Text);
+            Assert.Equal("色情報挿入：255,128,16", F1.Label1.Text);
+
+            f5.txtGreen.Text = "緑";
+            Answer(() => Call(f5, "ChangeColorByText2"), "OK");
+            Assert.Equal("0～255の整数を入力して下さい", Shown.Distinct().Single());
+            Call(f5, "Button4_Click");
+            Assert.Equal("0,0,0", f5.tbColor10.Text);
+
+            f5.Location = new System.Drawing.Point(150, 160);
+            Call(F1, "ToolStripButton11_Click");
+            Assert.Equal("0", F1.colorwin.Text);
+            Assert.Contains("150◆サブフォームX座標\r\n160◆サブフォームY座標", Read("data/config5.txt"));
+        }
+
+        [Fact]
+        public void ReplaceRewritesLinesHoldingTheSearchAndBothFilters()
+        {
+            Open();
+            F1.TextBox1.Text = "猫 犬 A\r\n猫 B\r\n鳥 犬 A";
+            F1.TextBox1.Select(0, 1);
+            Form7 seen = null;
+            Answer(() => Call(F1, "ToolStripButton19_Click"), (System.Action<Form>)(form =>
+            {
+                seen = (Form7)form;
+                seen.txtChikango.Text = "ねこ";
+                seen.txtShibori1.Text = "A";
+                Answer(() => seen.Button1.PerformClick(), "OK");
+                seen.txtTaisho.Text = "";
+                Answer(() => seen.Button1.PerformClick(), "OK");
+                seen.Location = new System.Drawing.Point(170, 180);
+                seen.Button2.PerformClick();
+            }));
+            Assert.Equal("1行置換しました。", Shown[0]);
+            Assert.Equal("置換対象が入力されていません。", Shown[1]);
+            Assert.Equal("ねこ 犬 A\r\n猫 B\r\n鳥 犬 A\r\n", F1.TextBox1.Text);
+            Assert.Contains("170◆サブフォームX座標\r\n180◆サブフォームY座標", Read("data/config7.txt"));
+        }
+
+        [Fact]
+        public void DroppedFilesAreRewrittenAndListed()
+        {
+            string a = Path.Combine(Dir, "a.txt"), b = Path.Combine(Dir, "b.txt");
+            File.WriteAllText(a, "旧い行\r\n旧い旧い", Sjis);
+            File.WriteAllText(b, "関係なし", Sjis);
+            Open();
+            Answer(() => Call(F1, "ReplaceWindowOpen"), (System.Action<Form>)(form =>
+            {
+                var f7 = (Form7)form;
+                f7.txtTaisho.Text = "旧い";
+                f7.txtChikango.Text = "新しい";
+                var data = new DataObject(DataFormats.FileDrop, new[] { a, b });
+                Call(f7, "TextBox1_DragDrop", f7.TextBox1, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+                Shown.Add(f7.TextBox1.Text);
+                f7.Button3.PerformClick();
+                Shown.Add(f7.TextBox1.Text);
+                f7.Close();
+            }));
+            Assert.Equal("【置換結果】\r\n" + a + "◆2行置換しました。\r\n" + b + "◇変更対象なし！", Shown[0]);
+            Assert.StartsWith("\r\n【複数ファイルを一括置換】", Shown[1]);
+            Assert.Equal("新しい行\r\n新しい新しい\r\n", File.ReadAllText(a, Sjis));
+        }
+    }
+}
