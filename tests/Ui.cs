@@ -26,7 +26,7 @@ namespace WTE.Tests
         protected Ui()
         {
             Environment.CurrentDirectory = Dir;
-            foreach (string made in Directory.GetFiles(Dir, "*.txt"))
+            foreach (string made in Directory.GetFiles(Dir, "*.txt").Concat(Directory.GetFiles(Dir, "*.html")))
             {
                 File.Delete(made);
             }
@@ -132,7 +132,7 @@ namespace WTE.Tests
                     {
                         Shown.Add(dialog.Title);
                         Field<ComboBox>(dialog, "fileNameComboBox").Text = reply;
-                        Field<Button>(dialog, "openSaveButton").PerformClick();
+                        Field<Button>(dialog, reply == "Cancel" ? "cancelButton" : "openSaveButton").PerformClick();
                     }
                     else if (reply == "Cancel")
                     {

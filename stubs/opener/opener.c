@@ -5,7 +5,8 @@
  * xdg-open. Here that first attempt is let through for a URL ("scheme://...") or a readable
  * file that is not a program, and when Mono then executes that path, xdg-open is run with the
  * path as its one argument instead. Paths written with backslashes are read as the file they
- * name. stubs/opener/xdg-open is the opener the start command puts first on PATH.
+ * name, also where one is handed to a program that is started (a second WTE.exe).
+ * stubs/opener/xdg-open is the opener the start command puts first on PATH.
  */
 #define _GNU_SOURCE
 #include <ctype.h>
@@ -90,11 +91,20 @@ int execve(const char *path, char *const argv[], char *const envp[])
     if (real_execve == NULL)
         real_execve = (int (*)(const char *, char *const[], char *const[]))dlsym(RTLD_NEXT, "execve");
     target = url_in(path) != NULL ? url_in(path) : document(path, buffer, sizeof buffer);
-    if (target != NULL) {
+    if (target == NULL) {
+        /* A program started with a backslash path gets the file it names as its argument. */
+        char **args = (char **)argv;
+        struct stat st;
+        for (int i = 1; args[i] != NULL; i++) {
+            if (strchr(args[i], '\\') != NULL && stat(slashed(args[i], buffer, sizeof buffer), &st) == 0)
+                args[i] = strdup(buffer);
+        }
+        return real_execve(path, argv, envp);
+    }
+    {
         char *const opener[] = { "xdg-open", (char *)target, NULL };
         unsetenv("LD_PRELOAD");
         execvp("xdg-open", opener);
         return -1;
     }
-    return real_execve(path, argv, envp);
 }
