@@ -91,6 +91,30 @@ namespace WTE.Tests
         }
 
         [Fact]
+        public void AFileGivenOnTheCommandLineOpensAtStart()
+        {
+            string path = InDir("given.txt");
+            File.WriteAllText(path, "引数の文", Sjis);
+            var start = new System.Diagnostics.ProcessStartInfo("mono", "\"" + InDir("WTE.exe") + "\" \"" + path + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var program = System.Diagnostics.Process.Start(start))
+            {
+                string window = "";
+                // Messages are pumped meanwhile: the new program asks this one for the clipboard.
+                for (int i = 0; i < 100 && window == ""; i++)
+                {
+                    Thread.Sleep(100);
+                    Application.DoEvents();
+                    var search = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", "search --name \"^" + path + "$\"") { UseShellExecute = false, RedirectStandardOutput = true });
+                    window = search.StandardOutput.ReadToEnd().Trim();
+                    search.WaitForExit();
+                }
+                program.Kill();
+                Assert.Equal("次のファイルがドロップされました", program.StandardOutput.ReadLine());
+                Assert.NotEqual("", window);
+            }
+        }
+
+        [Fact]
         public void AnotherWindowStartsASecondProgram()
         {
             Open();
