@@ -24,8 +24,6 @@ namespace WTE.Tests
                     Console.WriteLine("[FAIL] " + info.TestDisplayName + "\n" + info.ExceptionMessage + "\n" + info.ExceptionStackTrace);
                 };
                 runner.OnExecutionComplete = info => done.Set();
-                string only = Environment.GetEnvironmentVariable("ONLY");
-                if (only != null) runner.TestCaseFilter = t => t.DisplayName.Contains(only);
                 runner.Start(parallel: false);
                 done.WaitOne();
                 while (runner.Status != AssemblyRunnerStatus.Idle)
