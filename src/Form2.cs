@@ -140,14 +140,14 @@ namespace WTE
 				global::System.Windows.Forms.KeyEventHandler value4 = KeyEnter;
 				if (_DataGridView1 != null)
 				{
-					_DataGridView1.CellContentDoubleClick -= value2;
+					_DataGridView1.CellDoubleClick -= value2;
 					_DataGridView1.RowPostPaint -= value3;
 					_DataGridView1.KeyDown -= value4;
 				}
 				_DataGridView1 = value;
 				if (_DataGridView1 != null)
 				{
-					_DataGridView1.CellContentDoubleClick += value2;
+					_DataGridView1.CellDoubleClick += value2;
 					_DataGridView1.RowPostPaint += value3;
 					_DataGridView1.KeyDown += value4;
 				}
@@ -202,14 +202,14 @@ namespace WTE
 				{
 					_DataGridView2.RowPostPaint -= value2;
 					_DataGridView2.KeyDown -= value3;
-					_DataGridView2.CellContentDoubleClick -= value4;
+					_DataGridView2.CellDoubleClick -= value4;
 				}
 				_DataGridView2 = value;
 				if (_DataGridView2 != null)
 				{
 					_DataGridView2.RowPostPaint += value2;
 					_DataGridView2.KeyDown += value3;
-					_DataGridView2.CellContentDoubleClick += value4;
+					_DataGridView2.CellDoubleClick += value4;
 				}
 			}
 		}

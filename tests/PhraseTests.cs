@@ -21,7 +21,7 @@ namespace WTE.Tests
         private static void DoubleClick(DataGridView grid, int row)
         {
             grid.CurrentCell = grid.Rows[row].Cells[0];
-            typeof(DataGridView).GetMethod("OnCellContentDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
         }
 
