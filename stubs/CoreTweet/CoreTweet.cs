@@ -58,8 +58,6 @@ namespace CoreTweet
 
     public class Tokens
     {
-        public string ConsumerKey { get; private set; }
-        public string ConsumerSecret { get; private set; }
         public string AccessToken { get; private set; }
         public string AccessTokenSecret { get; private set; }
         public string ScreenName { get; private set; }
@@ -69,8 +67,6 @@ namespace CoreTweet
         {
             var tokens = new Tokens
             {
-                ConsumerKey = consumerKey,
-                ConsumerSecret = consumerSecret,
                 AccessToken = accessToken,
                 AccessTokenSecret = accessSecret,
                 ScreenName = screenName ?? "you"
