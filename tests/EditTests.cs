@@ -123,18 +123,41 @@ namespace WTE.Tests
         }
 
         [Fact]
-        public void StatusShowsCountsAndWhatTheWindowsStandInReturns()
+        public void StatusShowsCountsLineColumnCaretFirstVisibleLineAndRuler()
         {
             Open();
             F1.TextBox1.Focus();
             F1.TextBox1.Text = "■あ\r\nい■\r\nう";
-            F1.TextBox1.Select(3, 0);
+            F1.TextBox1.Select(6, 0);
             Call(F1, "Timer1_Tick");
             Assert.Equal("5文字", F1.ToolStripLabel4.Text);
             Assert.Equal("■x2", F1.Label3.Text);
-            Assert.Equal("行:1 列:3", F1.ToolStripLabel2.Text);
-            Assert.StartsWith("  1\r\n  2\r\n  3", F1.ScTextBox1.Text);
-            Assert.Equal("X:0 Y:0", F1.ToolStripLabel3.Text);
+            Assert.Equal("行:2 列:2", F1.ToolStripLabel2.Text);
+
+            F1.TextBox1.Text = string.Concat(Enumerable.Range(1, 60).Select(n => "line " + n + "\r\n"));
+            F1.TextBox1.Select(F1.TextBox1.Text.IndexOf("line 40") + 5, 0);
+            F1.TextBox1.ScrollToCaret();
+            Call(F1, "Timer1_Tick");
+            Assert.Equal("行:40 列:5", F1.ToolStripLabel2.Text);
+            int[] at = Caret();
+            int first = int.Parse(F1.ScTextBox1.Text.Split('\r')[0]);
+            Assert.InRange(first, 2, 40);
+            Assert.Contains("....l....|", F1.TextBox3.Text);
+
+            F1.TextBox1.Select(F1.TextBox1.SelectionStart - 9, 0);
+            Call(F1, "Timer1_Tick");
+            Assert.Equal("行:39 列:5", F1.ToolStripLabel2.Text);
+            int[] above = Caret();
+            Assert.Equal(at[0], above[0]);
+            Assert.InRange(at[1] - (40 - first) * (at[1] - above[1]), 0, 3);
+            F1.TextBox1.Select(F1.TextBox1.SelectionStart + 1, 0);
+            Call(F1, "Timer1_Tick");
+            Assert.True(Caret()[0] > at[0]);
+        }
+
+        private int[] Caret()
+        {
+            return F1.ToolStripLabel3.Text.Replace("X:", "").Split(new[] { " Y:" }, System.StringSplitOptions.None).Select(int.Parse).ToArray();
         }
     }
 }
