@@ -82,9 +82,8 @@ public partial class Form1 : Form
 			ProjectData.ClearProjectError();
 		}
 		// Each line is a value, then "◆" and a label, and line n holds setting n. Line 0 is the
-		// font size, lines 4–7 size and position, 16–17 the tokens and 23 the maximized flag. Line
-		// 24 is always written as 0, not taken from configdata[24].
-		string text3 = textsize.ToString() + "◆フォントサイズ\r\n" + configdata[1].ToString() + "◆文字チェックしない　　　　=0 する=1\r\n" + configdata[2].ToString() + "◆テキスト右端で折り返さない=0 する=1\r\n" + configdata[3].ToString() + "◆読み込んだり保存したりするときの文字コード\r\n" + num3.ToString() + "◆フォームXサイズ\r\n" + num4.ToString() + "◆フォームYサイズ\r\n" + num.ToString() + "◆フォームX座標\r\n" + num2.ToString() + "◆フォームY座標\r\n" + tenpuresuu.Text + "◆テンプレの最大数\r\n" + ToolStripTextBox2.Text + "◆ショートカットフレーズ\r\n" + phraseTab.Text + "◆FORM2の選択タブ\r\n" + cbKeiyudeInsert.Text + "◆クリップボード経由で挿入\r\n" + configdata[12].ToString() + "◆サブウィンドウを前面表示？(1:する)\r\n" + configdata[13].ToString() + "◆挿入後フォーカスをメインウィンドウへ(1:あてる)\r\n" + configdata[14].ToString() + "◆テキストボックス類のフォント\r\n" + configdata[15].ToString() + "◆画面の色(1:反転)\r\n" + text + "◆tokens.AccessToken\r\n" + text2 + "◆tokens.AccessTokenSecret\r\n" + ToolStripComboBox2.SelectedIndex.ToString() + "◆タイムライン取得件数\r\n" + configdata[19].ToString() + "◆認証コード\r\n" + configdata[20].ToString() + "◆検索一致件数をカウント(1:する)\r\n" + configdata[21].ToString() + "◆昇順でTL取得(1:する)\r\n" + configdata[22].ToString() + "◆新規のみ表示(1:する)\r\n" + configdata[23].ToString() + "◆前回最大化していた？(1:いた)\r\n0" + "◆挿入して改行(1:する)\r\n" + configdata[25].ToString() + "◆昇順でRSS取得(1:する)\r\n" + configdata[26].ToString() + "◆URL非表示(1:非表示)\r\n" + configdata[27].ToString() + "◆初回起動フラグ(0:初回)\r\n" + configdata[28].ToString() + "◆何バイト目で改行？";
+		// font size, lines 4–7 size and position, 16–17 the tokens and 23 the maximized flag.
+		string text3 = textsize.ToString() + "◆フォントサイズ\r\n" + configdata[1].ToString() + "◆文字チェックしない　　　　=0 する=1\r\n" + configdata[2].ToString() + "◆テキスト右端で折り返さない=0 する=1\r\n" + configdata[3].ToString() + "◆読み込んだり保存したりするときの文字コード\r\n" + num3.ToString() + "◆フォームXサイズ\r\n" + num4.ToString() + "◆フォームYサイズ\r\n" + num.ToString() + "◆フォームX座標\r\n" + num2.ToString() + "◆フォームY座標\r\n" + tenpuresuu.Text + "◆テンプレの最大数\r\n" + ToolStripTextBox2.Text + "◆ショートカットフレーズ\r\n" + phraseTab.Text + "◆FORM2の選択タブ\r\n" + cbKeiyudeInsert.Text + "◆クリップボード経由で挿入\r\n" + configdata[12].ToString() + "◆サブウィンドウを前面表示？(1:する)\r\n" + configdata[13].ToString() + "◆挿入後フォーカスをメインウィンドウへ(1:あてる)\r\n" + configdata[14].ToString() + "◆テキストボックス類のフォント\r\n" + configdata[15].ToString() + "◆画面の色(1:反転)\r\n" + text + "◆tokens.AccessToken\r\n" + text2 + "◆tokens.AccessTokenSecret\r\n" + ToolStripComboBox2.SelectedIndex.ToString() + "◆タイムライン取得件数\r\n" + configdata[19].ToString() + "◆認証コード\r\n" + configdata[20].ToString() + "◆検索一致件数をカウント(1:する)\r\n" + configdata[21].ToString() + "◆昇順でTL取得(1:する)\r\n" + configdata[22].ToString() + "◆新規のみ表示(1:する)\r\n" + configdata[23].ToString() + "◆前回最大化していた？(1:いた)\r\n" + configdata[24].ToString() + "◆挿入して改行(1:する)\r\n" + configdata[25].ToString() + "◆昇順でRSS取得(1:する)\r\n" + configdata[26].ToString() + "◆URL非表示(1:非表示)\r\n" + configdata[27].ToString() + "◆初回起動フラグ(0:初回)\r\n" + configdata[28].ToString() + "◆何バイト目で改行？";
 		txtNiHozon(My.MyProject.Application.Info.DirectoryPath + "\\data\\config1", text3);
 		text3 = "";
 		int num5 = 0;
@@ -284,6 +283,11 @@ public partial class Form1 : Form
 				case DialogResult.Cancel:
 					break;
 			}
+		}
+		else
+		{
+			// A file whose text is unchanged since it was saved is cleared without asking.
+			shinkisakusei();
 		}
 	}
 

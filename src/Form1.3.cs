@@ -607,6 +607,7 @@ namespace WTE
                             if (Operators.CompareString(testkaigyono, "-1", false) == 0)
                             {
                                 // 改行記号：つまり文末まで進める
+                                TextBox1.SelectionStart = isn;
                                 System.Windows.Forms.SendKeys.SendWait("{END}");
                             }
                             else
@@ -622,6 +623,8 @@ namespace WTE
 
                 if (e.KeyCode == Keys.Up)
                 {
+                    // Handled, so that the text box's own Ctrl+Up does not move the caret again.
+                    e.Handled = true;
                     TextBox1.SelectionLength = 0;
                     // もし押されたキーが「Ctrl + ↑」なら　←ここで指定
                     // 今の場所の前の改行記号が何番目か探し、そこにカーソルを移動させます。
@@ -993,13 +996,13 @@ namespace WTE
 
                 if (Operators.CompareString(testkaigyono, "-1", false) == 0)
                 {
-                    // When nothing is found, the caret goes to the start of the text and the state
-                    // is recorded there.
+                    // When nothing is found, the caret goes to the start of the text and no hit is
+                    // recorded, so the next press searches afresh from there.
                     MessageBox.Show("検索文字列は見つかりませんでした。");
                     TextBox1.SelectionStart = 0;
                     TextBox1.Select(TextBox1.SelectionStart, 0);
                     ToolStripLabel5.Text = "0件一致";
-                    zenkaiIcchi = TextBox1.SelectionStart;
+                    zenkaiIcchi = -1;
                     zenkaiMoji = kensuufu;
                     TextBox1.Focus();
                     TextBox1.ScrollToCaret();

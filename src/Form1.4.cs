@@ -191,9 +191,12 @@ namespace WTE
 		{
 			checked
 			{
-				// Keeps only slot 0 and puts both positions back to 0, which empties the undo and
-				// redo history.
+				// Keeps only slot 0, holding the current text and selection, and puts both
+				// positions back to 0, which empties the undo and redo history.
 				this.UndoTable = (Form1.UnDn[])Utils.CopyArray((Array)this.UndoTable, new Form1.UnDn[1]);
+				this.UndoTable[0].uText = this.TextBox1.Text;
+				this.UndoTable[0].uSelstart = this.TextBox1.SelectionStart;
+				this.UndoTable[0].uSellength = this.TextBox1.SelectionLength;
 				this.TextPossition = 0L;
 				this.UndoPossition = 0L;
 			}

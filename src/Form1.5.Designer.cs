@@ -254,6 +254,10 @@ namespace WTE{
 			}else {
 				this.URLを表示しないToolStripMenuItem.Text = "■記事のURLを表示しない";
 			}
+			if (Operators.ConditionalCompareObjectEqual(this.configdata[24], 1, false)) {
+				this.ToolStripButton26.Image = My.Resources.Resources.wtt29;
+				this.ToolStripButton26.Text = "クリック：挿入しても改行しません";
+			}
 			this.Label1.Text = wabiTxtDefo;
 			this.defoname = this.Text;
 			this.Timer1.Interval = 20;

@@ -119,7 +119,9 @@ namespace WTE.Tests
             Assert.Equal(1, F1.configdata[24]);
 
             F1.Close();
-            Assert.Equal(new[] { "1", "1", "1", "1" }, new[] { Config(0), Config(1), Config(2), Config(15) });
+            Assert.Equal(new[] { "1", "1", "1", "1", "1" }, new[] { Config(0), Config(1), Config(2), Config(15), Config(24) });
+            Open();
+            Assert.Equal("クリック：挿入しても改行しません", F1.ToolStripButton26.Text);
         }
 
         [Fact]

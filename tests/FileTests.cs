@@ -34,6 +34,12 @@ namespace WTE.Tests
             Answer(() => Call(F1, "ToolStripButton8_Click"), "Yes", path);
             Assert.Equal("保存する", File.ReadAllText(path, Sjis));
             Assert.Equal(path, F1.openedfilepath);
+
+            // Saved and unchanged, the text clears at once.
+            int asked = Shown.Count;
+            Answer(() => Call(F1, "ToolStripButton8_Click"));
+            Assert.Equal("", F1.TextBox1.Text);
+            Assert.Equal(asked, Shown.Count);
         }
 
         [Fact]
@@ -57,6 +63,11 @@ namespace WTE.Tests
             Assert.Equal("一つ目", F1.TextBox1.Text);
             Assert.Equal("二つ目", Read("data/backup2.txt"));
             Assert.Equal(first, F1.開くToolStripMenuItem1.DropDownItems[0].Text);
+            // Undo stops at the text the file was opened with.
+            F1.TextBox1.Text = "一つ目XY";
+            Call(F1, "ToolStripButton20_Click");
+            Call(F1, "ToolStripButton20_Click");
+            Assert.Equal("一つ目", F1.TextBox1.Text);
             F1.Close();
             Assert.StartsWith(first + "\r\n" + Path.Combine(Dir, "second.txt"), Read("data/history.txt"));
         }

@@ -30,6 +30,15 @@ namespace WTE.Tests
             Answer(() => Call(F1, "ToolStripButton17_Click"), "OK");
             Assert.Equal("検索文字列は見つかりませんでした。", Shown.Single());
 
+            // After a miss, a hit at the very start is found again.
+            F1.ToolStripTextBox1.Text = "Abc";
+            F1.TextBox1.Select(0, 0);
+            Call(F1, "ToolStripButton16_Click");
+            Answer(() => Call(F1, "ToolStripButton16_Click"), "OK");
+            Answer(() => Call(F1, "ToolStripButton16_Click"));
+            Assert.Equal(2, Shown.Count);
+            Assert.Equal(3, F1.TextBox1.SelectionLength);
+
             F1.ToolStripTextBox1.Text = "";
             Answer(() => Call(F1, "ToolStripButton16_Click"), "OK");
             Assert.Equal("検索する文字が入力されていません。", Shown.Last());
@@ -54,8 +63,15 @@ namespace WTE.Tests
             Assert.Equal(2, F1.TextBox1.SelectionStart);
             Call(F1, "KeyEnter", F1.TextBox1, new KeyEventArgs(Keys.Control | Keys.Down));
             Assert.Equal(6, F1.TextBox1.SelectionStart);
+            // Keys go to the active window, as typed: the last line break leads to the end, and
+            // Ctrl+Up stays where the program puts it.
+            System.Diagnostics.Process.Start("xdotool", "windowfocus --sync " + F1.Handle).WaitForExit();
+            Application.DoEvents();
+            F1.TextBox1.Focus();
+            SendKeys.SendWait("^{DOWN}");
+            Assert.Equal(11, F1.TextBox1.SelectionStart);
             F1.TextBox1.Select(9, 0);
-            Call(F1, "KeyEnter", F1.TextBox1, new KeyEventArgs(Keys.Control | Keys.Up));
+            SendKeys.SendWait("^{UP}");
             Assert.Equal(6, F1.TextBox1.SelectionStart);
             Call(F1, "KeyEnter", F1.TextBox1, new KeyEventArgs(Keys.F6));
             Assert.Equal(0, F1.TextBox1.SelectionStart);
