@@ -315,8 +315,8 @@ namespace WTE
                 txtNiHozon("text\\phrase1", "");
                 txtNiHozon("text\\phrase2", "");
                 int index1 = 1;
-                // configdata[8] is the number of template files, named tp1 to tpN.
-                int num1 = Conversions.ToInteger(configdata[8]);
+                // tenpuresuu.Text is the number of template files, named tp1 to tpN.
+                int num1 = Conversions.ToInteger(tenpuresuu.Text);
                 int index2 = index1;
                 while (index2 <= num1)
                 {

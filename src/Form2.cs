@@ -813,13 +813,15 @@ namespace WTE
 			string configwrite = Width.ToString() + "◆サブフォームXサイズ\r\n" + Height.ToString() + "◆サブフォームYサイズ\r\n" + leftop.ToString() + "◆サブフォームX座標\r\n" + topop.ToString() + "◆サブフォームY座標\r\n" + TabControl1.SelectedIndex.ToString() + "◆選択タブ(※廃止)";
 			WTE.My.MyProject.Forms.Form1.txtNiHozon(WTE.My.MyProject.Application.Info.DirectoryPath + "\\data\\config2", configwrite); // テキストを出力
 			// The row index is remembered so the next Shown can scroll back to it. CurrentCell is
-			// null when the grid has no rows, and reading RowIndex would then throw while the form
-			// closes.
+			// null when the grid has no rows, and then no row is taken.
 			if (int.Parse(WTE.My.MyProject.Forms.Form1.phraseTab.Text) == 0)
 			{
-				WTE.My.MyProject.Forms.Form1.selectedCellNoPH = DataGridView1.CurrentCell.RowIndex;
+				if (DataGridView1.CurrentCell != null)
+				{
+					WTE.My.MyProject.Forms.Form1.selectedCellNoPH = DataGridView1.CurrentCell.RowIndex;
+				}
 			}
-			else
+			else if (DataGridView2.CurrentCell != null)
 			{
 				WTE.My.MyProject.Forms.Form1.selectedCellNoPH = DataGridView2.CurrentCell.RowIndex;
 			}

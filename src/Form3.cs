@@ -2067,9 +2067,12 @@ namespace WTE
 			obj[7] = "◆サブフォームY座標";
 			string text = string.Concat(obj);
 			form.txtNiHozon(MyProject.Application.Info.DirectoryPath + "\\data\\config3", text);
-			// The current row is saved for Form2_Sown to scroll back to on the next open. This
-			// throws if the grid has no current cell.
-			MyProject.Forms.Form1.selectedCellNoTP = this.DataGridView1.CurrentCell.RowIndex;
+			// The current row is saved for Form2_Sown to scroll back to on the next open; with no
+			// current cell (no rows), none is taken.
+			if (this.DataGridView1.CurrentCell != null)
+			{
+				MyProject.Forms.Form1.selectedCellNoTP = this.DataGridView1.CurrentCell.RowIndex;
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]

@@ -89,6 +89,7 @@ public partial class Form6
         // The main window's count is updated only after the files match it; choosing No or Cancel
         // returns before this, leaving files and count unchanged.
         MyProject.Forms.Form1.tenpuresuu.Text = NumericUpDown1.Value.ToString();
+        MyProject.Forms.Form1.labelrenewal = 2;
         MyProject.Forms.Form1.labelname();
         Close();
     }

@@ -607,12 +607,13 @@ namespace WTE
                 {
                     shorimoji = Conversions.ToString(okikae[index]);
                     // String.Contains("") is true, so an empty filter box matches every line. A
-                    // line is rewritten only if it holds both filters and the search text.
-                    // Matching is always case-sensitive here; CheckBox1 is not read. chikanKensu
-                    // counts lines, not occurrences: a line with three hits adds 1.
-                    if (shorimoji.Contains(txtShibori1.Text) & shorimoji.Contains(txtShibori2.Text) && shorimoji.Contains(txtTaisho.Text))
+                    // line is rewritten only if it holds both filters and the search text. The
+                    // search text matches case-sensitively only while CheckBox1 is checked.
+                    // chikanKensu counts lines, not occurrences: a line with three hits adds 1.
+                    CompareMethod compare = CheckBox1.Checked ? CompareMethod.Binary : CompareMethod.Text;
+                    if (shorimoji.Contains(txtShibori1.Text) & shorimoji.Contains(txtShibori2.Text) && Strings.InStr(shorimoji, txtTaisho.Text, compare) > 0)
                     {
-                        shorimoji = shorimoji.Replace(txtTaisho.Text, txtChikango.Text);
+                        shorimoji = Strings.Replace(shorimoji, txtTaisho.Text, txtChikango.Text, Compare: compare);
                         chikanKensu = checked((int)Math.Round(chikanKensu + 1d));
                     }
 

@@ -62,12 +62,21 @@ namespace WTE.Tests
                 Answer(() => seen.Button1.PerformClick(), "OK");
                 seen.txtTaisho.Text = "";
                 Answer(() => seen.Button1.PerformClick(), "OK");
+                // Case counts only while 大文字と小文字を区別する is checked.
+                seen.txtShibori1.Text = "";
+                seen.txtTaisho.Text = "a";
+                seen.txtChikango.Text = "Z";
+                seen.CheckBox1.Checked = true;
+                Answer(() => seen.Button1.PerformClick(), "OK");
+                seen.CheckBox1.Checked = false;
+                Answer(() => seen.Button1.PerformClick(), "OK");
                 seen.Location = new System.Drawing.Point(170, 180);
                 seen.Button2.PerformClick();
             }));
             Assert.Equal("1行置換しました。", Shown[0]);
             Assert.Equal("置換対象が入力されていません。", Shown[1]);
-            Assert.Equal("ねこ 犬 A\r\n猫 B\r\n鳥 犬 A\r\n", F1.TextBox1.Text);
+            Assert.Equal(new[] { "0行置換しました。", "2行置換しました。" }, Shown.Skip(2));
+            Assert.Equal("ねこ 犬 Z\r\n猫 B\r\n鳥 犬 Z\r\n", F1.TextBox1.Text);
             Assert.Contains("170◆サブフォームX座標\r\n180◆サブフォームY座標", Read("data/config7.txt"));
         }
 

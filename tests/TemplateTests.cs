@@ -61,6 +61,8 @@ namespace WTE.Tests
         public void TemplateCountIsRaisedAndLoweredThroughForm6()
         {
             Form3 f3 = OpenTemplates();
+            // The phrase list was loaded last; the count still reloads the templates.
+            Call(F1, "ToolStripButton1_Click");
             Answer(() => Call(f3, "Button1_Click"), (System.Action<Form>)(form =>
             {
                 ((Form6)form).NumericUpDown1.Value = 7;
@@ -84,8 +86,17 @@ namespace WTE.Tests
             Assert.False(File.Exists(Path.Combine(Dir, "text", "tp4.txt")));
             Assert.Equal(3, f3.DataGridView1.Rows.Count);
             Assert.Contains("減らされた分のデータは削除されます", Shown);
+
+            // With no templates left, the window closes without a current row.
+            Answer(() => Call(f3, "Button1_Click"), (System.Action<Form>)(form =>
+            {
+                ((Form6)form).NumericUpDown1.Value = 0;
+                Answer(() => ((Form6)form).Button1.PerformClick(), "Yes");
+            }));
+            Assert.Equal(0, f3.DataGridView1.Rows.Count);
+            f3.Close();
             F1.Close();
-            Assert.Equal("3", Config(8));
+            Assert.Equal("0", Config(8));
         }
 
         [Fact]
@@ -95,10 +106,15 @@ namespace WTE.Tests
             Call(F1, "ToolStripButton1_Click");
             Answer(() => Call(F1, "フレーズテンプレートを全消去ToolStripMenuItem_Click"), "No");
             Assert.StartsWith("【お礼】", Read("text/tp1.txt"));
+            // A template added in this session is cleared too.
+            F1.tenpuresuu.Text = "6";
+            Write("text/tp6.txt", "【六】本文");
             Answer(() => Call(F1, "フレーズテンプレートを全消去ToolStripMenuItem_Click"), "Yes");
-            Assert.Equal("", Read("text/tp1.txt") + Read("text/tp2.txt") + Read("text/phrase1.txt"));
+            Assert.Equal("", Read("text/tp1.txt") + Read("text/tp2.txt") + Read("text/tp6.txt") + Read("text/phrase1.txt"));
             Assert.Equal("テンプレ1", f3.DataGridView1[0, 0].Value);
             Assert.Equal(0, MyProject.Forms.Form2.DataGridView1.Rows.Count);
+            // With its grid empty, the phrase window closes.
+            MyProject.Forms.Form2.Close();
 
             Write("text/tp1.txt", "【新】本文");
             Write("text/phrase1.txt", "新句");
