@@ -326,7 +326,6 @@ public partial class Form1 : Form
 			Text = openFileDialog.FileName;
 			openedfilepath = openFileDialog.FileName;
 			rirekiKoushin(openedfilepath);
-			ReUndoReset();
 			Stream stream = openFileDialog.OpenFile();
 			if (stream != null)
 			{
@@ -354,6 +353,7 @@ public partial class Form1 : Form
 				stream.Close();
 				TextBox1.SelectionStart = 0;
 				TextBox1.SelectionLength = 0;
+				ReUndoReset();
 			}
 		}
 	}

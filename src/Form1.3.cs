@@ -386,7 +386,6 @@ namespace WTE
             openedfilepath = path;
             Text = path;
             rirekiKoushin(openedfilepath);
-            ReUndoReset();
             {
                 // The file is always read as Shift-JIS, whichever encoding the label selects for
                 // saving.
@@ -399,6 +398,7 @@ namespace WTE
                 ichibansaisho = TextBox1.Text;
                 henkoCheck = TextBox1.Text;
                 withBlock.Close();
+                ReUndoReset();
             }
         }
 

@@ -2078,14 +2078,14 @@ namespace WTE
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		private void DataGridView1_Click(object sender, EventArgs e)
 		{
-			if (this.DataGridView1.CurrentCell.ColumnIndex == 1)
+			if (this.DataGridView1.CurrentCell?.ColumnIndex == 1)
 			{
 				// Column 1 opens file tp{row+1}.txt in the program registered for .txt, so row 0
 				// maps to tp1.txt. This check does not return, so execution falls through to the
 				// column 2 test below.
 				Process.Start(MyProject.Application.Info.DirectoryPath + "\\text\\tp" + unchecked(this.DataGridView1.CurrentCell.RowIndex + 1).ToString() + ".txt");
 			}
-			if (this.DataGridView1.CurrentCell.ColumnIndex != 2)
+			if (this.DataGridView1.CurrentCell?.ColumnIndex != 2)
 			{
 				return;
 			}
@@ -2214,7 +2214,7 @@ namespace WTE
 		{
 			// Only the name column inserts, so a double-click or Enter on the edit or swap buttons
 			// does nothing here.
-			if (this.DataGridView1.CurrentCell.ColumnIndex == 0)
+			if (this.DataGridView1.CurrentCell?.ColumnIndex == 0)
 			{
 				int selectionStart = MyProject.Forms.Form1.TextBox1.SelectionStart;
 				string text = MyProject.Forms.Form1.TextBox1.Text.Substring(0, selectionStart);

@@ -55,6 +55,8 @@ namespace WTE.Tests
             F1.ToolStripLabel1.Text = "UTF-8";
             Answer(() => Call(F1, "開くToolStripMenuItem1_Click"), Path.Combine(Dir, "second.txt"));
             Assert.Equal("二つ目", F1.TextBox1.Text);
+            Call(F1, "ToolStripButton20_Click");
+            Assert.Equal("二つ目", F1.TextBox1.Text);
             var history = F1.開くToolStripMenuItem1.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text).ToList();
             Assert.Equal(new[] { Path.Combine(Dir, "second.txt"), first }, history);
 
@@ -91,8 +93,10 @@ namespace WTE.Tests
             F1.TextBox1.Text = "前の文";
             var data = new DataObject(DataFormats.FileDrop, new[] { path });
             Call(F1, "TextBox1_DragDrop", F1.TextBox1, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
-            Assert.Equal("落とした", F1.TextBox1.Text);
             Assert.Equal(path, F1.Text);
+            // Undo stops at the dropped text.
+            Call(F1, "ToolStripButton20_Click");
+            Assert.Equal("落とした", F1.TextBox1.Text);
             Assert.Equal("前の文", Read("data/backup2.txt"));
         }
 

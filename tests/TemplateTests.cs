@@ -94,6 +94,10 @@ namespace WTE.Tests
                 Answer(() => ((Form6)form).Button1.PerformClick(), "Yes");
             }));
             Assert.Equal(0, f3.DataGridView1.Rows.Count);
+            // Click, double-click and Enter in the empty list do nothing.
+            Call(f3, "DataGridView1_Click");
+            Call(f3, "DataGridView1_DoubleClick");
+            Call(f3, "KeyEnter", f3.DataGridView1, new KeyEventArgs(Keys.Return));
             f3.Close();
             F1.Close();
             Assert.Equal("0", Config(8));
