@@ -34,6 +34,8 @@ namespace WTE.Tests
         public void FilesAndPagesGoToTheDesktopOpener()
         {
             Open();
+            Write("data/backup1.txt", "前回");
+            Write("data/backup2.txt", "落とす前");
             Assert.Equal(InDir("data/backup1.txt"), Opened(() => Call(F1, "前回終了時点のテキストを開くToolStripMenuItem_Click")));
             Assert.Equal(InDir("data/backup2.txt"), Opened(() => Call(F1, "ドラッグアンドドロップ前の内容を開くToolStripMenuItem_Click")));
             Assert.Equal(InDir("data/rss.txt"), Opened(() => Call(F1, "RSSを追加削除するToolStripMenuItem_Click")));

@@ -26,7 +26,7 @@ namespace WTE.Tests
         protected Ui()
         {
             Environment.CurrentDirectory = Dir;
-            foreach (string made in Directory.GetFiles(Dir, "*.txt").Concat(Directory.GetFiles(Dir, "*.html")))
+            foreach (string made in Directory.GetFiles(Dir, "*.txt").Concat(Directory.GetFiles(Dir, "*.html")).Concat(Directory.GetFiles(Path.Combine(Dir, "data"), "backup*.txt")))
             {
                 File.Delete(made);
             }
