@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace WTE;
@@ -29,11 +30,11 @@ public partial class Form1 : Form
 		int num;
 		int num2;
 		// A minimized window reports a large negative position (-32000), so the last stored
-		// position is written back instead.
+		// position is written back instead, or 0 where it was blank.
 		if (Left < 0)
 		{
-			num = Conversions.ToInteger(configdata[6]);
-			num2 = Conversions.ToInteger(configdata[7]);
+			num = Conversions.ToInteger(Conversion.Val(configdata[6]));
+			num2 = Conversions.ToInteger(Conversion.Val(configdata[7]));
 		}
 		else
 		{
@@ -49,6 +50,12 @@ public partial class Form1 : Form
 			num3 = Conversions.ToInteger(configdata[4]);
 			num4 = Conversions.ToInteger(configdata[5]);
 			configdata[23] = 1;
+		}
+		else if (WindowState == FormWindowState.Minimized)
+		{
+			// A minimized window keeps the stored normal size and maximized state too.
+			num3 = Conversions.ToInteger(configdata[4]);
+			num4 = Conversions.ToInteger(configdata[5]);
 		}
 		else
 		{

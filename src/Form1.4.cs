@@ -121,9 +121,9 @@ namespace WTE
 			}
 
             var form = new Form7();
+            form.txtTaisho.Select();
             form.ShowDialog();
             form.Dispose();
-            (MyProject.Forms.Form7 as Form7).txtTaisho.Select();
         }
 
 		private void Undo()
@@ -265,15 +265,12 @@ namespace WTE
 			if (Conversions.ToBoolean(Operators.AndObject(Operators.NotObject(Operators.CompareObjectEqual(this.configdata[16], "NOTHING", false)), Operators.NotObject(Operators.CompareObjectEqual(this.configdata[17], "NOTHING", false)))))
 			{
 				DialogResult dialogResult = MessageBox.Show("既に認証は済んでいるようです。再度認証を行いますか？", "確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2);
-				// Only Cancel returns; both Yes and No go on to authorize again.
+				// Only Yes goes on to authorize again; No and Cancel return.
 				if (dialogResult != DialogResult.Yes)
 				{
-					if (dialogResult != DialogResult.No)
+					if (dialogResult == DialogResult.No | dialogResult == DialogResult.Cancel)
 					{
-						if (dialogResult == DialogResult.Cancel)
-						{
-							return;
-						}
+						return;
 					}
 				}
 			}
@@ -393,8 +390,9 @@ namespace WTE
 							}
 							num++;
 							// Visual Basic comparison converts "1" to a number, so the integer 1
-							// stored by the menu toggle also matches.
-							if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(this.configdata[22], "1", false), DateTime.Compare(dateTime, this.mostNewTweet) < 0)))
+							// stored by the menu toggle also matches. With that new-only option,
+							// a status no newer than the newest fetched before ends the list.
+							if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectEqual(this.configdata[22], "1", false), DateTime.Compare(dateTime, this.mostNewTweet) <= 0)))
 							{
 								break;
 							}
@@ -774,19 +772,20 @@ namespace WTE
 					{
 						true
 					};
-					byte[] array3 = (byte[])NewLateBinding.LateGet(webClient, null, "DownloadData", array, null, null, array2);
-					if (array2[0])
-					{
-						this.rssNews[i] = array[0];
-					}
-					Encoding encoding = Encoding.GetEncoding("UTF-8");
-					string text = encoding.GetString(array3);
-					string text2 = text.Remove(0, text.IndexOf("<title>", StringComparison.OrdinalIgnoreCase) + "<title>".Length);
-					text2 = text2.Remove(text2.IndexOf("</title>", StringComparison.OrdinalIgnoreCase));
-					text2 = "【" + text2 + "】";
-					form2i += "\r\n" + text2;
 					try
 					{
+						// A feed that can't be downloaded throws here; the catch below skips it.
+						byte[] array3 = (byte[])NewLateBinding.LateGet(webClient, null, "DownloadData", array, null, null, array2);
+						if (array2[0])
+						{
+							this.rssNews[i] = array[0];
+						}
+						Encoding encoding = Encoding.GetEncoding("UTF-8");
+						string text = encoding.GetString(array3);
+						string text2 = text.Remove(0, text.IndexOf("<title>", StringComparison.OrdinalIgnoreCase) + "<title>".Length);
+						text2 = text2.Remove(text2.IndexOf("</title>", StringComparison.OrdinalIgnoreCase));
+						text2 = "【" + text2 + "】";
+						form2i += "\r\n" + text2;
 						// This loop has no exit test; it ends when a search returns -1 and Remove
 						// throws, which the catch below absorbs.
 						for (;;)
@@ -816,8 +815,13 @@ namespace WTE
 					form2i = form2i + "\r\n";
 					i++;
 				}
-				// Drops the CRLF placed before the first feed's title.
-				form2i = form2i.Remove(0, 2);
+				webClient.Dispose();
+				// Drops the CRLF placed before the first feed's title; with no feeds form2i stays
+				// null.
+				if (form2i != null)
+				{
+					form2i = form2i.Remove(0, 2);
+				}
 				(MyProject.Forms.Form2 as Form2).phrasei = form2i;
 				(MyProject.Forms.Form2 as Form2).phraseInsert();
 			}

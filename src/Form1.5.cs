@@ -43,14 +43,15 @@ namespace WTE
             int index2 = index1;
             while (index2 <= num1)
             {
-                byte[] bytes = (byte[])NewLateBinding.LateGet(webClient, null, "DownloadData", new object[1]
-                {
-                    RuntimeHelpers.GetObjectValue(rssNews[index2])
-                }, null, null, null);
-                // The feed is always decoded as UTF-8, whatever encoding the XML declares.
-                string str2 = Encoding.GetEncoding("UTF-8").GetString(bytes);
                 try
                 {
+                    // A feed that can't be downloaded throws here; the catch below skips it.
+                    byte[] bytes = (byte[])NewLateBinding.LateGet(webClient, null, "DownloadData", new object[1]
+                    {
+                        RuntimeHelpers.GetObjectValue(rssNews[index2])
+                    }, null, null, null);
+                    // The feed is always decoded as UTF-8, whatever encoding the XML declares.
+                    string str2 = Encoding.GetEncoding("UTF-8").GetString(bytes);
                     while (true)
                     {
                         // This loop has no exit test. It stops when a tag is missing and Remove
@@ -94,6 +95,7 @@ namespace WTE
                 }
                 index2 = checked(index2 + 1);
             }
+            webClient.Dispose();
             checked
             {
                 // Row 0 is the entry's index in alist, row 1 its numeric sort key, row 2 its text.
@@ -183,8 +185,11 @@ namespace WTE
                     str1 = str1 + "\r\n" + strArray[2, int.Parse(Conversions.ToString(alist1[index2_5]))];
                     ++index2_5;
                 }
-                // Drops the "\r\n" put before the first line.
-                str1 = str1.Remove(0, 2);
+                // Drops the "\r\n" put before the first line; with no entries str1 is left empty.
+                if (str1.Length >= 2)
+                {
+                    str1 = str1.Remove(0, 2);
+                }
                 MyProject.Forms.Form2.phrasei = str1;
                 MyProject.Forms.Form2.phraseInsert();
             }

@@ -797,11 +797,11 @@ namespace WTE
 			int topop;
 			int leftop;
 			// A negative Left keeps the position previously loaded instead of saving an off-screen
-			// one. If that loaded value was empty, ToInteger("") throws during closing.
+			// one. If that loaded value was empty, 0 is saved.
 			if (Left < 0)
 			{
-				leftop = Conversions.ToInteger(configdata[2]);
-				topop = Conversions.ToInteger(configdata[3]);
+				leftop = Conversions.ToInteger(Conversion.Val(configdata[2]));
+				topop = Conversions.ToInteger(Conversion.Val(configdata[3]));
 			}
 			else
 			{

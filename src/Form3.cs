@@ -1982,12 +1982,10 @@ namespace WTE
 							if (text2.Contains("】"))
 							{
 								int num = text2.IndexOf("】");
-								// Removes through two characters past the first "】", so the
-								// closing bracket and the character after it are dropped.
-								// InsertTemplate drops three past it instead, so the same file can
-								// insert with one character more or less depending on which path
-								// runs.
-								text3 = text2.Remove(0, num + 2);
+								// Removes through three characters past the first "】", the
+								// closing bracket and the line break after it, as InsertTemplate
+								// does.
+								text3 = text2.Remove(0, num + 3);
 								text2 = text3;
 							}
 						}
@@ -2028,12 +2026,11 @@ namespace WTE
 			int num;
 			int num2;
 			// A negative Left is not saved, and the previously loaded coordinates are kept
-			// instead. configdata[2] and [3] must therefore have parsed as integers at load, or
-			// ToInteger throws here.
+			// instead; blank ones are saved as 0.
 			if (this.Left < 0)
 			{
-				num = Conversions.ToInteger(this.configdata[2]);
-				num2 = Conversions.ToInteger(this.configdata[3]);
+				num = Conversions.ToInteger(Conversion.Val(this.configdata[2]));
+				num2 = Conversions.ToInteger(Conversion.Val(this.configdata[3]));
 			}
 			else
 			{

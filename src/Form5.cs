@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.IO;
+using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace WTE
@@ -646,10 +647,10 @@ namespace WTE
 			int y;
 
 			// A window that is partly off the left edge keeps the position loaded at startup
-			// instead of saving the negative one.
+			// instead of saving the negative one; a blank loaded position is saved as 0.
 			if (this.Left < 0) {
-				x = Conversions.ToInteger(configdata[2]);
-				y = Conversions.ToInteger(configdata[3]);
+				x = Conversions.ToInteger(Conversion.Val(configdata[2]));
+				y = Conversions.ToInteger(Conversion.Val(configdata[3]));
 			} else {
 				x = Left;
 				y = Top;

@@ -602,7 +602,7 @@ namespace WTE
             try
             {
                 int start = 0;
-                int last = nangyou;
+                int last = nangyou - 1;
                 for (int index = start; index <= last; index += 1)
                 {
                     shorimoji = Conversions.ToString(okikae[index]);
@@ -617,8 +617,8 @@ namespace WTE
                         chikanKensu = checked((int)Math.Round(chikanKensu + 1d));
                     }
 
-                    // Every line, changed or not, is appended with CRLF, so the result always ends
-                    // in one extra line break, even if the source did not.
+                    // Every line, changed or not, is appended with CRLF; the last one is taken off
+                    // below when the source did not end in a line break.
                     kekkabun = kekkabun + shorimoji + Constants.vbCrLf;
                 }
             }
@@ -627,6 +627,11 @@ namespace WTE
                 ProjectData.SetProjectError(ex);
                 Exception ex0 = ex;
                 ProjectData.ClearProjectError();
+            }
+
+            if (!(chikanMode == 0 ? My.MyProject.Forms.Form1.TextBox1.Text : TextBox1.Text).EndsWith(Constants.vbLf) && kekkabun.EndsWith(Constants.vbCrLf))
+            {
+                kekkabun = kekkabun.Remove(kekkabun.Length - Constants.vbCrLf.Length);
             }
 
             // Mode 0 writes back into the main editor and reports by message box. Any other mode
@@ -664,8 +669,10 @@ namespace WTE
         // 開始の直前処理(1はファイルドロップからここにきてる)
         public void ChikanSuruchika(int chikanMode)
         {
-            // okikae is emptied on each run, so lines are never carried over from the last run.
+            // okikae and its count nangyou are emptied on each run, so lines are never carried over
+            // from the last run.
             okikae.Clear();
+            nangyou = 0;
             // An empty search text is refused, because replacing "" would touch every position.
             if (Operators.CompareString(txtTaisho.Text, "", false) == 0)
             {
@@ -688,7 +695,7 @@ namespace WTE
             while (reader.Peek() > -1)
             {
                 okikae.Add(reader.ReadLine());
-                // nangyou is the upper bound of chikan's loop. It is only ever increased here.
+                // nangyou is the number of lines, so chikan's loop ends at nangyou - 1.
                 nangyou = checked((int)Math.Round(nangyou + 1d));
             }
 
@@ -714,13 +721,13 @@ namespace WTE
         public void configkakikomi()
         {
             // A negative Left, for example while minimized, keeps the position loaded at startup
-            // instead of saving an off-screen one.
+            // instead of saving an off-screen one; a blank one is saved as 0.
             int posX;
             int posY;
             if (Left < 0)
             {
-                posX = Conversions.ToInteger(configdata[2]);
-                posY = Conversions.ToInteger(configdata[3]);
+                posX = Conversions.ToInteger(Conversion.Val(configdata[2]));
+                posY = Conversions.ToInteger(Conversion.Val(configdata[3]));
             }
             else
             {
@@ -771,31 +778,46 @@ namespace WTE
             {
                 object drag = e.Data.GetData(DataFormats.FileDrop);
                 string filePath = Conversions.ToString(NewLateBinding.LateIndexGet(drag, new object[] { fileIndex }, null));
-                // Every dropped file is read as Shift_JIS, whatever its actual encoding.
-                var reader = new StreamReader(filePath, Encoding.GetEncoding("Shift-JIS"));
-                TextBox1.Text = reader.ReadToEnd();
-                reader.Close();
+                try
+                {
+                    // Each dropped file is read in the main editor's current encoding, the one it
+                    // is written back in.
+                    var reader = new StreamReader(filePath, Operators.CompareString(My.MyProject.Forms.Form1.ToolStripLabel1.Text, "Shift_JIS", false) == 0 ? Encoding.GetEncoding("Shift-JIS") : Encoding.GetEncoding("UTF-8"));
+                    TextBox1.Text = reader.ReadToEnd();
+                    reader.Close();
 
-                // 置換する
-                ChikanSuruchika(1);
-                // The output encoding follows the main editor's current encoding label: Shift_JIS
-                // if the label says so, otherwise UTF-8. The file is overwritten without asking,
-                // and it is rewritten even when nothing matched.
-                if (Operators.CompareString(My.MyProject.Forms.Form1.ToolStripLabel1.Text, "Shift_JIS", false) == 0)
-                {
-                    object drag1 = e.Data.GetData(DataFormats.FileDrop);
-                    var sjisWriter = new StreamWriter(Conversions.ToString(NewLateBinding.LateIndexGet(drag1, new object[] { fileIndex }, null)), false, Encoding.GetEncoding("shift_jis"));
-                    sjisWriter.Write(TextBox1.Text);
-                    sjisWriter.Close();
+                    // 置換する
+                    ChikanSuruchika(1);
+                    // The output encoding follows the main editor's current encoding label:
+                    // Shift_JIS if the label says so, otherwise UTF-8. The file is overwritten
+                    // without asking, and only when something matched.
+                    if (Operators.CompareString(chikanKekka, "◇変更対象なし！", false) == 0)
+                    {
+                    }
+                    else if (Operators.CompareString(My.MyProject.Forms.Form1.ToolStripLabel1.Text, "Shift_JIS", false) == 0)
+                    {
+                        object drag1 = e.Data.GetData(DataFormats.FileDrop);
+                        var sjisWriter = new StreamWriter(Conversions.ToString(NewLateBinding.LateIndexGet(drag1, new object[] { fileIndex }, null)), false, Encoding.GetEncoding("shift_jis"));
+                        sjisWriter.Write(TextBox1.Text);
+                        sjisWriter.Close();
+                    }
+                    else
+                    {
+                        object drag2 = e.Data.GetData(DataFormats.FileDrop);
+                        // Encoding.GetEncoding("UTF-8") writes a byte order mark at the start of
+                        // the file.
+                        var utf8Writer = new StreamWriter(Conversions.ToString(NewLateBinding.LateIndexGet(drag2, new object[] { fileIndex }, null)), false, Encoding.GetEncoding("UTF-8"));
+                        utf8Writer.Write(TextBox1.Text);
+                        utf8Writer.Close();
+                    }
                 }
-                else
+                catch (Exception ex)
                 {
-                    object drag2 = e.Data.GetData(DataFormats.FileDrop);
-                    // Encoding.GetEncoding("UTF-8") writes a byte order mark at the start of the
-                    // file.
-                    var utf8Writer = new StreamWriter(Conversions.ToString(NewLateBinding.LateIndexGet(drag2, new object[] { fileIndex }, null)), false, Encoding.GetEncoding("UTF-8"));
-                    utf8Writer.Write(TextBox1.Text);
-                    utf8Writer.Close();
+                    ProjectData.SetProjectError(ex);
+                    // A folder or a file that can't be read or written is listed with the reason,
+                    // and the files after it are still replaced.
+                    chikanKekka = "×" + ex.Message;
+                    ProjectData.ClearProjectError();
                 }
 
                 // Each entry starts with CRLF, so the first one is removed below. For a.txt and

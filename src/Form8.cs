@@ -196,9 +196,9 @@ namespace WTE
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            // Each click opens a new Form1 without closing this form, so repeated clicks open
-            // several editor windows.
-            Form1 F1 = new Form1();
+            // Shows the default Form1, the window the sub-windows and dialogs insert into, so
+            // repeated clicks show that same window.
+            Form1 F1 = My.MyProject.Forms.Form1;
             F1.Show();
         }
 

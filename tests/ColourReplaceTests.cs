@@ -45,6 +45,13 @@ namespace WTE.Tests
             Call(F1, "ToolStripButton11_Click");
             Assert.Equal("0", F1.colorwin.Text);
             Assert.Contains("150◆サブフォームX座標\r\n160◆サブフォームY座標", Read("data/config5.txt"));
+
+            // A blank saved position is saved as 0 when the window closes partly off the left edge.
+            Write("data/config5.txt", "300◆サブフォームXサイズ\r\n260◆サブフォームYサイズ\r\n◆サブフォームX座標\r\n◆サブフォームY座標");
+            Call(F1, "ToolStripButton11_Click");
+            MyProject.Forms.Form5.Location = new System.Drawing.Point(-50, 160);
+            Call(F1, "ToolStripButton11_Click");
+            Assert.EndsWith("\r\n0◆サブフォームX座標\r\n0◆サブフォームY座標", Read("data/config5.txt"));
         }
 
         [Fact]
@@ -76,32 +83,38 @@ namespace WTE.Tests
             Assert.Equal("1行置換しました。", Shown[0]);
             Assert.Equal("置換対象が入力されていません。", Shown[1]);
             Assert.Equal(new[] { "0行置換しました。", "2行置換しました。" }, Shown.Skip(2));
-            Assert.Equal("ねこ 犬 Z\r\n猫 B\r\n鳥 犬 Z\r\n", F1.TextBox1.Text);
+            Assert.Equal("ねこ 犬 Z\r\n猫 B\r\n鳥 犬 Z", F1.TextBox1.Text);
             Assert.Contains("170◆サブフォームX座標\r\n180◆サブフォームY座標", Read("data/config7.txt"));
         }
 
         [Fact]
         public void DroppedFilesAreRewrittenAndListed()
         {
-            string a = Path.Combine(Dir, "a.txt"), b = Path.Combine(Dir, "b.txt");
-            File.WriteAllText(a, "旧い行\r\n旧い旧い", Sjis);
-            File.WriteAllText(b, "関係なし", Sjis);
+            // Files are read and written in the editor's encoding; a folder is listed with its error.
+            SetConfig(3, "UTF-8");
+            string a = Path.Combine(Dir, "a.txt"), b = Path.Combine(Dir, "b.txt"), folder = Path.Combine(Dir, "data");
+            File.WriteAllText(a, "旧い行\r\n旧い旧い", new System.Text.UTF8Encoding(false));
+            File.WriteAllText(b, "関係なし\n", Sjis);
+            byte[] untouched = File.ReadAllBytes(b);
             Open();
             Answer(() => Call(F1, "ReplaceWindowOpen"), (System.Action<Form>)(form =>
             {
                 var f7 = (Form7)form;
                 f7.txtTaisho.Text = "旧い";
                 f7.txtChikango.Text = "新しい";
-                var data = new DataObject(DataFormats.FileDrop, new[] { a, b });
+                var data = new DataObject(DataFormats.FileDrop, new[] { a, folder, b });
                 Call(f7, "TextBox1_DragDrop", f7.TextBox1, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
                 Shown.Add(f7.TextBox1.Text);
                 f7.Button3.PerformClick();
                 Shown.Add(f7.TextBox1.Text);
                 f7.Close();
             }));
-            Assert.Equal("【置換結果】\r\n" + a + "◆2行置換しました。\r\n" + b + "◇変更対象なし！", Shown[0]);
+            string[] summary = Shown[0].Split(new[] { "\r\n" }, System.StringSplitOptions.None);
+            Assert.Equal(new[] { "【置換結果】", a + "◆2行置換しました。", b + "◇変更対象なし！" }, new[] { summary[0], summary[1], summary[3] });
+            Assert.StartsWith(folder + "×", summary[2]);
             Assert.StartsWith("\r\n【複数ファイルを一括置換】", Shown[1]);
-            Assert.Equal("新しい行\r\n新しい新しい\r\n", File.ReadAllText(a, Sjis));
+            Assert.Equal("新しい行\r\n新しい新しい", File.ReadAllText(a, System.Text.Encoding.UTF8));
+            Assert.Equal(untouched, File.ReadAllBytes(b));
         }
     }
 }

@@ -10,6 +10,7 @@ namespace WTE.Tests
     public class RssTests : Ui
     {
         private readonly HttpListener listener = new HttpListener();
+        private readonly string prefix;
 
         private static string Feed(string title, params string[] items)
         {
@@ -27,7 +28,7 @@ namespace WTE.Tests
             socket.Start();
             int port = ((IPEndPoint)socket.LocalEndpoint).Port;
             socket.Stop();
-            string prefix = "http://localhost:" + port + "/";
+            prefix = "http://localhost:" + port + "/";
             listener.Prefixes.Add(prefix);
             listener.Start();
             string gmt = Feed("世界ニュース", Item("GMTの古い記事", "http://feeds.test/g1", "Mon, 07 Dec 2026 03:00:00 GMT"), Item("GMTの新しい記事", "http://feeds.test/g2", "Fri, 11 Dec 2026 03:00:00 GMT"));
@@ -76,6 +77,27 @@ namespace WTE.Tests
             Call(F1, "ToolStripButton27_Click");
             Assert.Equal("【世界ニュース】\r\n◆GMTの古い記事 (http://feeds.test/g1) (Mon, 07 Dec 2026 03:00:00 GMT)\r\n◆GMTの新しい記事 (http://feeds.test/g2) (Fri, 11 Dec 2026 03:00:00 GMT)\r\n\r\n"
                 + "【国内ニュース】\r\n◆JSTの記事 (http://feeds.test/j1) (Wed, 09 Dec 2026 12:00:00 +0900)\r\n◆JSTの最新記事 (http://feeds.test/j2) (Sun, 13 Dec 2026 08:30:00 +0900)\r\n", F1.TextBox1.Text);
+        }
+
+        [Fact]
+        public void AFeedThatCantBeReachedIsSkippedAndNoFeedsInsertNothing()
+        {
+            Write("data/rss.txt", "http://localhost:1/closed.xml\r\n" + prefix + "jst.xml");
+            Open();
+            F1.TextBox1.Text = "";
+            Call(F1, "ToolStripButton28_Click");
+            Assert.StartsWith("◆JSTの最新記事", F1.TextBox1.Text);
+            F1.TextBox1.Text = "";
+            Call(F1, "ToolStripButton27_Click");
+            Assert.Contains("【国内ニュース】\r\n◆JSTの記事", F1.TextBox1.Text);
+            F1.Close();
+
+            Write("data/rss.txt", "");
+            Open();
+            F1.TextBox1.Text = "元の文";
+            Call(F1, "ToolStripButton28_Click");
+            Call(F1, "ToolStripButton27_Click");
+            Assert.Equal("元の文", F1.TextBox1.Text);
         }
 
         public override void Dispose()

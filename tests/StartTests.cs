@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -26,6 +27,17 @@ namespace WTE.Tests
             Assert.Equal(29, File.ReadAllLines(Path.Combine(Dir, "data", "config1.txt")).Length);
             Assert.StartsWith("◆詫太郎2へようこそ！", File.ReadAllText(Path.Combine(Dir, "data", "backup1.txt")));
             Assert.Equal(5, File.ReadAllText(Path.Combine(Dir, "data", "history.txt")).Split('\n').Length);
+        }
+
+        [Fact]
+        public void StartOnTheTitleShowsTheWindowTheDialogsEdit()
+        {
+            Open();
+            using (var title = new Form8())
+            {
+                Call(title, "Button1_Click");
+            }
+            Assert.Same(F1, Application.OpenForms.OfType<Form1>().Single());
         }
     }
 }

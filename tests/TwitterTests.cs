@@ -70,12 +70,18 @@ namespace WTE.Tests
             Call(F1, "ToolStripButton25_Click");
             Assert.Matches(@"^【@you】次のつぶやき\(.+\)\r\n\r\n【@you】最初のつぶやき\(.+\)$", F1.TextBox1.Text);
 
-            // Oldest first, and only what is not older than the newest fetched before.
+            // Oldest first, and only what is newer than the newest fetched before.
             Call(F1, "昇順でTLを取得するToolStripMenuItem_Click");
             Call(F1, "取得したTLの内新規のもののみ表示ToolStripMenuItem_Click");
             F1.TextBox1.Text = "";
             Call(F1, "ToolStripButton25_Click");
-            Assert.Matches(@"^【@you】次のつぶやき\(.+\)$", F1.TextBox1.Text);
+            Assert.Equal("", F1.TextBox1.Text);
+            Thread.Sleep(1100);
+            Select("三つ目のつぶやき");
+            Call(F1, "ToolStripButton24_Click_1");
+            F1.TextBox1.Text = "";
+            Call(F1, "ToolStripButton25_Click");
+            Assert.Matches(@"^【@you】三つ目のつぶやき\(.+\)$", F1.TextBox1.Text);
 
             F1.Close();
             Assert.StartsWith("at-", Config(16));
