@@ -268,10 +268,7 @@ namespace WTE
 				// Only Yes goes on to authorize again; No and Cancel return.
 				if (dialogResult != DialogResult.Yes)
 				{
-					if (dialogResult == DialogResult.No | dialogResult == DialogResult.Cancel)
-					{
-						return;
-					}
+					return;
 				}
 			}
 			// "oob" asks Twitter to show a PIN instead of redirecting; the user types that PIN
