@@ -8,7 +8,6 @@ namespace WTE
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        #region VB converted
         internal virtual System.Windows.Forms.ToolStripMenuItem サブウィンドウを全面表示ToolStripMenuItem { get { return _サブウィンドウを全面表示ToolStripMenuItem; } [MethodImpl(MethodImplOptions.Synchronized)]
             set {
                 EventHandler value_Click = new EventHandler(this.サブウィンドウを全面表示ToolStripMenuItem_Click);
@@ -700,6 +699,5 @@ namespace WTE
                 }
             }
         }
-        #endregion
     }
 }

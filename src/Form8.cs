@@ -123,21 +123,13 @@ namespace WTE
             PerformLayout();
         }
 
-        //PictureBoxについて# Start
         internal virtual PictureBox PictureBox1 { get; set; }
-        //PictureBoxについて# End
 
-        //PictureBox2について# Start
         internal virtual PictureBox PictureBox2 { get; set; }
-        //PictureBox2について# End
 
-        //Label1について# Start
         internal virtual Label Label1 { get; set; }
-        //Label1について# End
 
-        //Timer1について# Start
         internal virtual Timer Timer1 { get; set; }
-        //Timer1について# End
 
         internal virtual Button Button1
         {
@@ -192,7 +184,6 @@ namespace WTE
         }
 
         private Button _Button2;
-        //# End
 
         private void Button1_Click(object sender, EventArgs e)
         {
