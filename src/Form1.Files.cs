@@ -258,7 +258,7 @@ public partial class Form1 : Form
 			{
 				shinkisakusei();
 			}
-			else if (Operators.CompareString(hoszonText, TextBox1.Text, false) != 0)
+			else if (Operators.CompareString(hozonText, TextBox1.Text, false) != 0)
 			{
 				DialogResult dialogResult = MessageBox.Show("現在の編集をファイルに保存しますか？", "確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 				switch (dialogResult)
@@ -276,7 +276,7 @@ public partial class Form1 : Form
 				}
 			}
 		}
-		else if (Operators.CompareString(hoszonText, TextBox1.Text, false) != 0)
+		else if (Operators.CompareString(hozonText, TextBox1.Text, false) != 0)
 		{
 			DialogResult dialogResult2 = MessageBox.Show("現在開いているファイルは内容が更新されています。\r\n内容を保存しますか？", "確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 			switch (dialogResult2)
@@ -394,9 +394,9 @@ public partial class Form1 : Form
 			}
 			hozonNichiji = DateTime.Now;
 			Label1.Text = "上書き保存(" + hozonNichiji.ToString() + ")";
-			// hoszonText is what shinkibefore compares against when deciding whether to ask about
+			// hozonText is what shinkibefore compares against when deciding whether to ask about
 			// saving.
-			hoszonText = TextBox1.Text;
+			hozonText = TextBox1.Text;
 			ichibansaigo = TextBox1.Text;
 			henkoCheck = TextBox1.Text;
 		}

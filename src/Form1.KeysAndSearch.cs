@@ -62,7 +62,7 @@ namespace WTE
                     // refreshed. henkoCheck clears the update marker, and ichibansaigo is what
                     // ToolStripButton13 restores.
                     hozonNichiji = DateAndTime.Now;
-                    hoszonText = TextBox1.Text;
+                    hozonText = TextBox1.Text;
                     ichibansaigo = TextBox1.Text;
                     henkoCheck = TextBox1.Text;
                 }
@@ -631,9 +631,9 @@ namespace WTE
                     int isz = TextBox1.SelectionStart;
                     // Ctrl+Up moves to the last CRLF before the caret. From 6 in the example it
                     // goes to 2; from 2 it does not move, because no CRLF lies before it.
-                    string fuufu = TextBox1.Text.Substring(0, isz);
+                    string maeNoText = TextBox1.Text.Substring(0, isz);
                     string buntougo = "";
-                    buntougo = Conversions.ToString(fuufu.LastIndexOf("\r\n", StringComparison.OrdinalIgnoreCase));
+                    buntougo = Conversions.ToString(maeNoText.LastIndexOf("\r\n", StringComparison.OrdinalIgnoreCase));
                     if (Operators.CompareString(buntougo, "-1", false) == 0)
                     {
                         return;
@@ -699,14 +699,14 @@ namespace WTE
                 // F7 and F8 search for ■ instead of the search box text. The search method resets
                 // the flag on every path, including when nothing is found.
                 shikakuKensakuFLG = 1;
-                KensakuKensakwuUeVer();
+                KensakuKensakuUeVer();
             }
 
             // もし押されたキーが「F8」なら
             if (e.KeyCode == Keys.F8)
             {
                 shikakuKensakuFLG = 1;
-                KensakuKensakwu();
+                KensakuKensaku();
             }
 
             // もし押されたキーが「F6」なら
@@ -863,27 +863,27 @@ namespace WTE
 
         private void ToolStripButton17_Click(object sender, EventArgs e)
         {
-            KensakuKensakwuUeVer();
+            KensakuKensakuUeVer();
         }
 
         private void ToolStripButton16_Click(object sender, EventArgs e)
         {
-            KensakuKensakwu();
+            KensakuKensaku();
         }
 
-        public void KensakuKensakwuUeVer()
+        public void KensakuKensakuUeVer()
         {
-            string ssss;
+            string kensuufu;
             if (shikakuKensakuFLG == 1)
             {
-                ssss = "■";
+                kensuufu = "■";
             }
             else
             {
-                ssss = ToolStripTextBox1.Text;
+                kensuufu = ToolStripTextBox1.Text;
             }
 
-            if (Operators.CompareString(ssss, "", false) == 0)
+            if (Operators.CompareString(kensuufu, "", false) == 0)
             {
                 MessageBox.Show("検索する文字が入力されていません。");
                 ToolStripLabel5.Text = "0件一致";
@@ -895,7 +895,6 @@ namespace WTE
                 // the start of the match, each press finds an earlier one. Example: "abcabc"
                 // searching "bc" from the end selects 4, then 1.
                 string buntougo = TextBox1.Text.Substring(0, isn);
-                string kensuufu = ssss;
                 string testkaigyono = "";
                 if (Operators.CompareString(ToolStripButton15.Text, "クリック：大文字と小文字を区別して、検索します", false) == 0)
                 {
@@ -936,19 +935,19 @@ namespace WTE
             }
         }
 
-        public void KensakuKensakwu()
+        public void KensakuKensaku()
         {
-            string ssss;
+            string kensuufu;
             if (shikakuKensakuFLG == 1)
             {
-                ssss = "■";
+                kensuufu = "■";
             }
             else
             {
-                ssss = ToolStripTextBox1.Text;
+                kensuufu = ToolStripTextBox1.Text;
             }
 
-            if (Operators.CompareString(ssss, "", false) == 0)
+            if (Operators.CompareString(kensuufu, "", false) == 0)
             {
                 MessageBox.Show("検索する文字が入力されていません。");
                 ToolStripLabel5.Text = "0件一致";
@@ -962,7 +961,7 @@ namespace WTE
                 // the search text is unchanged. In that case the search starts after that hit so
                 // it moves on instead of finding the same spot again. Any other caret position or
                 // text (syoriha = 1) searches from the caret itself.
-                if (zenkaiIcchi == TextBox1.SelectionStart & Operators.CompareString(zenkaiMoji, ssss, false) == 0)
+                if (zenkaiIcchi == TextBox1.SelectionStart & Operators.CompareString(zenkaiMoji, kensuufu, false) == 0)
                 {
                 }
                 else
@@ -977,13 +976,12 @@ namespace WTE
                 }
                 else
                 {
-                    // For a repeat, text is cut at isn + ssss.Length. Example: "abcabc" searching
-                    // "bc" first selects 1. On the next press the caret is 1 and the remainder is
+                    // For a repeat, text is cut at isn + kensuufu.Length. Example: "abcabc"
+                    // searching "bc" first selects 1. On the next press the caret is 1 and the remainder is
                     // "abc", where the hit is at 1, so the new start is 1 + 1 + 2 = 4.
-                    buntougo = TextBox1.Text.Substring(checked(isn + ssss.Length));
+                    buntougo = TextBox1.Text.Substring(checked(isn + kensuufu.Length));
                 }
 
-                string kensuufu = ssss;
                 string testkaigyono = "";
                 if (Operators.CompareString(ToolStripButton15.Text, "クリック：大文字と小文字を区別して、検索します", false) == 0)
                 {
@@ -1057,7 +1055,7 @@ namespace WTE
         {
             if (e.KeyCode == Keys.Return)
             {
-                KensakuKensakwu();
+                KensakuKensaku();
             }
         }
     }

@@ -490,8 +490,7 @@ namespace WTE
             Process process = Process.Start(MyProject.Application.Info.DirectoryPath + "\\text\\dokoka.txt");
         }
 
-        [SpecialName]
-        private static bool oh(Status x)
+        private static bool HasText(Status x)
         {
             return x.Text.Length > 0;
         }

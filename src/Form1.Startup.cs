@@ -322,24 +322,21 @@ namespace WTE{
 			}
 		}
 		public void rirekiKoushin(string filename){
-			var xyz2 = new ArrayList();
-			xyz2.Add(filename);
+			var newHistory = new ArrayList();
+			newHistory.Add(filename);
 			checked {
-				int pointa = 0;
-				int pointb = this.fileOpenHistory.Count - 1;
-				for (int point_percent = pointa; point_percent <= pointb; point_percent = point_percent + 1) {
-					if (Conversions.ToBoolean(Operators.NotObject(Operators.CompareObjectEqual(filename, this.fileOpenHistory[point_percent], false)))) {
-						xyz2.Add(this.fileOpenHistory[point_percent]);
+				int last = this.fileOpenHistory.Count - 1;
+				for (int i = 0; i <= last; i++) {
+					if (Conversions.ToBoolean(Operators.NotObject(Operators.CompareObjectEqual(filename, this.fileOpenHistory[i], false)))) {
+						newHistory.Add(this.fileOpenHistory[i]);
 					}
 				}
-				int pointa2 = 0;
-				int pointb2 = this.fileOpenHistory.Count - 1;
-				for (int point_percent2 = pointa2; point_percent2 <= pointb2; point_percent2++) {
+				for (int i = 0; i <= last; i++) {
 					try {
-						this.fileOpenHistory[point_percent2] = RuntimeHelpers.GetObjectValue(xyz2[point_percent2]);
+						this.fileOpenHistory[i] = RuntimeHelpers.GetObjectValue(newHistory[i]);
 					} catch (Exception ex) {
 						ProjectData.SetProjectError(ex);
-						this.fileOpenHistory.Add(RuntimeHelpers.GetObjectValue(xyz2[point_percent2]));
+						this.fileOpenHistory.Add(RuntimeHelpers.GetObjectValue(newHistory[i]));
 						ProjectData.ClearProjectError();
 					}
 				}

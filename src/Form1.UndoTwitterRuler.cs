@@ -368,7 +368,7 @@ namespace WTE
 					using (IEnumerator<CoreTweet.Status> enumerator = this.tokens.Statuses.HomeTimeline(new Expression<Func<string, object>>[]
 					{
 						count => this.ToolStripComboBox2.SelectedItem
-					}).Where(new Func<CoreTweet.Status, bool>(Form1.oh)).GetEnumerator())
+					}).Where(new Func<CoreTweet.Status, bool>(Form1.HasText)).GetEnumerator())
 					{
 						while (enumerator.MoveNext())
 						{

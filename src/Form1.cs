@@ -560,7 +560,7 @@ namespace WTE
 		private ArrayList fileOpenHistory = new ArrayList();
 		private string RSSTest;
 		private ArrayList rssNews = new ArrayList();
-		private string hoszonText;
+		private string hozonText;
 		private string henkoCheck;
 		public int selectedCellNoPH;
 		public int selectedCellNoTP;

@@ -135,7 +135,7 @@ namespace WTE
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.Windows.Forms.DataGridViewCellEventHandler value2 = DataGridView1_CellContentDoubleClick_1;
+				global::System.Windows.Forms.DataGridViewCellEventHandler value2 = DataGridView1_CellDoubleClick;
 				global::System.Windows.Forms.DataGridViewRowPostPaintEventHandler value3 = DataGridView1_RowPostPaint;
 				global::System.Windows.Forms.KeyEventHandler value4 = KeyEnter;
 				if (_DataGridView1 != null)
@@ -197,7 +197,7 @@ namespace WTE
 			{
 				global::System.Windows.Forms.DataGridViewRowPostPaintEventHandler value2 = DataGridView2_RowPostPaint;
 				global::System.Windows.Forms.KeyEventHandler value3 = KeyEnter;
-				global::System.Windows.Forms.DataGridViewCellEventHandler value4 = DataGridView2_CellContentDoubleClick_1;
+				global::System.Windows.Forms.DataGridViewCellEventHandler value4 = DataGridView2_CellDoubleClick;
 				if (_DataGridView2 != null)
 				{
 					_DataGridView2.RowPostPaint -= value2;
@@ -505,7 +505,7 @@ namespace WTE
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining| global::System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
 		public Form2()
 		{
-			Shown += oi;
+			Shown += Form2_Shown;
 			FormClosed += Form2_FormClosed;
 			FormClosing += Form2_FormClosing;
 			Load += Form2_Load;
@@ -609,7 +609,7 @@ namespace WTE
 			}
 		}
 
-		public void Form2_Sown()
+		public void RestoreSelectedRow()
 		{
 			TabControl1.SelectedIndex = int.Parse(WTE.My.MyProject.Forms.Form1.phraseTab.Text);
 			if (int.Parse(WTE.My.MyProject.Forms.Form1.phraseTab.Text) == 0)
@@ -753,7 +753,7 @@ namespace WTE
 				}
 			}
 		}
-		private void DataGridView1_CellContentDoubleClick_1(object sender, global::System.Windows.Forms.DataGridViewCellEventArgs e)
+		private void DataGridView1_CellDoubleClick(object sender, global::System.Windows.Forms.DataGridViewCellEventArgs e)
 		{
 			// CurrentRow is used rather than e.RowIndex. The double-click makes the clicked row
 			// current before this event, so both give the same row.
@@ -761,7 +761,7 @@ namespace WTE
 			phraseInsert();
 		}
 
-		private void DataGridView2_CellContentDoubleClick_1(object sender, global::System.Windows.Forms.DataGridViewCellEventArgs e)
+		private void DataGridView2_CellDoubleClick(object sender, global::System.Windows.Forms.DataGridViewCellEventArgs e)
 		{
 			phrasei = Conversions.ToString(DataGridView2.CurrentRow.Cells[0].Value);
 			phraseInsert();
@@ -945,9 +945,9 @@ namespace WTE
 		/// to the saved row can take effect.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		private void oi(object Sender, global::System.EventArgs e)
+		private void Form2_Shown(object Sender, global::System.EventArgs e)
 		{
-			Form2_Sown();
+			RestoreSelectedRow();
 		}
 	}
 }

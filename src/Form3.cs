@@ -1920,7 +1920,7 @@ namespace WTE
 			}
 		}
 
-		public void Form2_Sown()
+		public void RestoreSelectedRow()
 		{
 			this.DataGridView1.Select();
 			while (true)
@@ -2064,8 +2064,8 @@ namespace WTE
 			obj[7] = "◆サブフォームY座標";
 			string text = string.Concat(obj);
 			form.txtNiHozon(MyProject.Application.Info.DirectoryPath + "\\data\\config3", text);
-			// The current row is saved for Form2_Sown to scroll back to on the next open; with no
-			// current cell (no rows), none is taken.
+			// The current row is saved for RestoreSelectedRow to scroll back to on the next open;
+			// with no current cell (no rows), none is taken.
 			if (this.DataGridView1.CurrentCell != null)
 			{
 				MyProject.Forms.Form1.selectedCellNoTP = this.DataGridView1.CurrentCell.RowIndex;
@@ -2375,7 +2375,7 @@ namespace WTE
 		[DebuggerStepThrough]
 		private void Form3_Shown(object sender, EventArgs e)
 		{
-			this.Form2_Sown();
+			this.RestoreSelectedRow();
 		}
 	}
 }

@@ -760,7 +760,7 @@ namespace WTE
         private void TextBox1_DragDrop(object sender, DragEventArgs e)
         {
             // The file-drop data is a string array. Its length gives the number of files.
-            int drugFiles = Conversions.ToInteger(Interaction.CallByName(e.Data.GetData(DataFormats.FileDrop), "length", CallType.Get));
+            int fileCount = Conversions.ToInteger(Interaction.CallByName(e.Data.GetData(DataFormats.FileDrop), "length", CallType.Get));
 
             string resultList = "";
             // Checked before anything is read, so no file is opened or changed without a search
@@ -774,7 +774,7 @@ namespace WTE
             // Left alignment makes the file text and the summary readable. Button3 puts back the
             // centered help text.
             TextBox1.TextAlign = HorizontalAlignment.Left;
-            for (int fileIndex = 0, loopTo = drugFiles - 1; fileIndex <= loopTo; fileIndex += 1)
+            for (int fileIndex = 0, loopTo = fileCount - 1; fileIndex <= loopTo; fileIndex += 1)
             {
                 object drag = e.Data.GetData(DataFormats.FileDrop);
                 string filePath = Conversions.ToString(NewLateBinding.LateIndexGet(drag, new object[] { fileIndex }, null));
