@@ -38,18 +38,13 @@ namespace WTE
             WebClient webClient = new WebClient();
             string str1 = "";
             ArrayList alist = new ArrayList();
-            int index1 = 0;
             int num1 = checked(rssNews.Count - 1);
-            int index2 = index1;
-            while (index2 <= num1)
+            for (int i = 0; i <= num1; i++)
             {
                 try
                 {
                     // A feed that can't be downloaded throws here; the catch below skips it.
-                    byte[] bytes = (byte[])NewLateBinding.LateGet(webClient, null, "DownloadData", new object[1]
-                    {
-                        RuntimeHelpers.GetObjectValue(rssNews[index2])
-                    }, null, null, null);
+                    byte[] bytes = webClient.DownloadData(Conversions.ToString(rssNews[i]));
                     // The feed is always decoded as UTF-8, whatever encoding the XML declares.
                     string str2 = Encoding.GetEncoding("UTF-8").GetString(bytes);
                     while (true)
@@ -68,7 +63,7 @@ namespace WTE
                         str3 = str2.Remove(str2.IndexOf("</link>", StringComparison.OrdinalIgnoreCase));
                         // 0 means the URL is shown; the "URLを表示しない" menu sets 0 when it is
                         // unchecked.
-                        if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(configdata[26]), 0, false))
+                        if (Operators.ConditionalCompareObjectEqual(configdata[26], 0, false))
                         {
                             str1 = str1 + " (" + str3 + ")";
                         }
@@ -76,15 +71,7 @@ namespace WTE
                         str3 = str2.Remove(str2.IndexOf("</pubDate>", StringComparison.OrdinalIgnoreCase));
                         // Each entry is "◆title (pubDate)", or "◆title (link) (pubDate)". The date
                         // code below reads it from the end of the string.
-                        string[] strArray1 = new string[5]
-                        {
-                    "◆",
-                    str1,
-                    " (",
-                    str3,
-                    ")"
-                        };
-                        str1 = string.Concat(strArray1);
+                        str1 = "◆" + str1 + " (" + str3 + ")";
                         alist.Add(str1);
                     }
                 }
@@ -93,30 +80,26 @@ namespace WTE
                     ProjectData.SetProjectError(ex);
                     ProjectData.ClearProjectError();
                 }
-                index2 = checked(index2 + 1);
             }
             webClient.Dispose();
             checked
             {
                 // Row 0 is the entry's index in alist, row 1 its numeric sort key, row 2 its text.
-                string[,] strArray = new string[3, alist.Count - 1 + 1];
-                int index1_1 = 0;
-                int num1_1 = alist.Count - 1;
-                int index2_1 = index1_1;
-                while (index2_1 <= num1_1)
+                string[,] strArray = new string[3, alist.Count];
+                for (int i = 0; i < alist.Count; i++)
                 {
-                    if (alist[index2_1].ToString().IndexOf("GMT)") > 0)
+                    if (alist[i].ToString().IndexOf("GMT)") > 0)
                     {
                         // A date ending "GMT" is 29 chars ("ddd, dd MMM yyyy HH:mm:ss GMT") before
                         // the closing ")". It is converted to local time and rewritten over the
                         // last 32 chars (" (" + 29 + ")") as "(ddd dd MMM yyyy HH:mm:ss +0900)",
                         // so it ends like an offset date.
-                        DateTimeOffset dateTimeOffset = DateTimeOffset.Parse(alist[index2_1].ToString().Substring(alist[index2_1].ToString().Length - 30, 29)).ToLocalTime();
-                        alist[index2_1] = alist[index2_1].ToString().Substring(0, alist[index2_1].ToString().Length - 32) + "(" + dateTimeOffset.ToString("ddd dd MMM yyyy HH:mm:ss", new CultureInfo("en-US")) + " +0900)";
+                        DateTimeOffset dateTimeOffset = DateTimeOffset.Parse(alist[i].ToString().Substring(alist[i].ToString().Length - 30, 29)).ToLocalTime();
+                        alist[i] = alist[i].ToString().Substring(0, alist[i].ToString().Length - 32) + "(" + dateTimeOffset.ToString("ddd dd MMM yyyy HH:mm:ss", new CultureInfo("en-US")) + " +0900)";
                     }
                     // Every entry must end in "dd MMM yyyy HH:mm:ss" + " " + 5-char offset + ")".
                     // That puts "dd" 27 chars from the end, and the span is 20 chars long.
-                    string date1 = alist[index2_1].ToString().Substring(alist[index2_1].ToString().Length - 27, 20);
+                    string date1 = alist[i].ToString().Substring(alist[i].ToString().Length - 27, 20);
                     Console.WriteLine(date1);
                     string date2 = date1.Replace(" ", "");
                     string date3 = date2.Replace(":", "");
@@ -138,52 +121,35 @@ namespace WTE
                     // long.
                     string date16 = date15.Substring(4, 4) + date15.Substring(2, 4) + date15.Substring(0, 2) + date15.Substring(8);
                     Console.WriteLine(date16);
-                    strArray[0, index2_1] = Conversions.ToString(index2_1);
-                    strArray[1, index2_1] = date16;
-                    strArray[2, index2_1] = Conversions.ToString(alist[index2_1]);
-                    ++index2_1;
+                    strArray[0, i] = Conversions.ToString(i);
+                    strArray[1, i] = date16;
+                    strArray[2, i] = Conversions.ToString(alist[i]);
                 }
-                long[] numArray1 = new long[alist.Count - 1 + 1];
-                int index1_2 = 0;
-                int num1_2 = alist.Count - 1;
-                int index2_2 = index1_2;
-                while (index2_2 <= num1_2)
+                long[] numArray1 = new long[alist.Count];
+                for (int i = 0; i < alist.Count; i++)
                 {
-                    numArray1[index2_2] = long.Parse(strArray[1, index2_2]);
-                    ++index2_2;
+                    numArray1[i] = long.Parse(strArray[1, i]);
                 }
                 Array.Sort(numArray1);
                 // 0 means newest first; the "昇順でRSSを取得する" menu sets 0 when it is unchecked.
-                if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(configdata[25]), 0, false))
+                if (Operators.ConditionalCompareObjectEqual(configdata[25], 0, false))
                     Array.Reverse(numArray1);
                 ArrayList alist1 = new ArrayList();
-                int index1_3 = 0;
-                int num1_3 = alist.Count - 1;
-                int index2_3 = index1_3;
-                while (index2_3 <= num1_3)
+                for (int i = 0; i < alist.Count; i++)
                 {
-                    int index1_4 = 0;
-                    int num1_4 = alist.Count - 1;
-                    int index2_4 = index1_4;
-                    while (index2_4 <= num1_4)
+                    for (int j = 0; j < alist.Count; j++)
                     {
                         // For each sorted key, every entry with that key is taken in original
                         // order. The IndexOf check keeps an entry from being added twice when keys
                         // repeat.
-                        if (numArray1[index2_3] == Conversions.ToDouble(strArray[1, index2_4]) & alist1.IndexOf((object)strArray[0, index2_4]) == -1)
-                            alist1.Add((object)strArray[0, index2_4]);
-                        ++index2_4;
+                        if (numArray1[i] == Conversions.ToDouble(strArray[1, j]) & alist1.IndexOf(strArray[0, j]) == -1)
+                            alist1.Add(strArray[0, j]);
                     }
-                    ++index2_3;
                 }
                 str1 = "";
-                int index1_5 = 0;
-                int num1_5 = alist.Count - 1;
-                int index2_5 = index1_5;
-                while (index2_5 <= num1_5)
+                for (int i = 0; i < alist.Count; i++)
                 {
-                    str1 = str1 + "\r\n" + strArray[2, int.Parse(Conversions.ToString(alist1[index2_5]))];
-                    ++index2_5;
+                    str1 = str1 + "\r\n" + strArray[2, int.Parse(Conversions.ToString(alist1[i]))];
                 }
                 // Drops the "\r\n" put before the first line; with no entries str1 is left empty.
                 if (str1.Length >= 2)
@@ -198,7 +164,7 @@ namespace WTE
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void RSSを追加削除するToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process process = Process.Start(MyProject.Application.Info.DirectoryPath + "\\data\\rss.txt");
+            Process.Start(MyProject.Application.Info.DirectoryPath + "\\data\\rss.txt");
         }
 
         private void 昇順でRSSを取得するToolStripMenuItem_Click(object sender, EventArgs e)
@@ -206,12 +172,12 @@ namespace WTE
             if (Operators.CompareString(昇順でRSSを取得するToolStripMenuItem.Text, "■昇順でRSSを取得する", false) == 0)
             {
                 昇順でRSSを取得するToolStripMenuItem.Text = "□昇順でRSSを取得する";
-                configdata[25] = (object)0;
+                configdata[25] = 0;
             }
             else
             {
                 昇順でRSSを取得するToolStripMenuItem.Text = "■昇順でRSSを取得する";
-                configdata[25] = (object)1;
+                configdata[25] = 1;
             }
         }
 
@@ -220,12 +186,12 @@ namespace WTE
             if (Operators.CompareString(URLを表示しないToolStripMenuItem.Text, "■記事のURLを表示しない", false) == 0)
             {
                 URLを表示しないToolStripMenuItem.Text = "□記事のURLを表示しない";
-                configdata[26] = (object)0;
+                configdata[26] = 0;
             }
             else
             {
                 URLを表示しないToolStripMenuItem.Text = "■記事のURLを表示しない";
-                configdata[26] = (object)1;
+                configdata[26] = 1;
             }
         }
 
@@ -319,14 +285,11 @@ namespace WTE
             {
                 txtNiHozon("text\\phrase1", "");
                 txtNiHozon("text\\phrase2", "");
-                int index1 = 1;
                 // tenpuresuu.Text is the number of template files, named tp1 to tpN.
                 int num1 = Conversions.ToInteger(tenpuresuu.Text);
-                int index2 = index1;
-                while (index2 <= num1)
+                for (int i = 1; i <= num1; i++)
                 {
-                    txtNiHozon("text\\tp" + index2, "");
-                    index2 = checked(index2 + 1);
+                    txtNiHozon("text\\tp" + i, "");
                 }
                 // labelname runs once per value. In this class, 1 goes with Form2 and 2 with
                 // Form3.
@@ -358,9 +321,9 @@ namespace WTE
                 // When the menu is checked, Form1 owns the window, so the window stays above
                 // Form1.
                 if (Operators.CompareString(サブウィンドウを全面表示ToolStripMenuItem.Text, "■サブウィンドウを前面表示", false) == 0)
-                    MyProject.Forms.Form3.Owner = (Form)this;
+                    MyProject.Forms.Form3.Owner = this;
                 else
-                    MyProject.Forms.Form3.Owner = (Form)null;
+                    MyProject.Forms.Form3.Owner = null;
                 labelrenewal = 2;
                 labelname();
                 MyProject.Forms.Form3.Show();
@@ -373,9 +336,9 @@ namespace WTE
             if (Operators.CompareString(phrase.Text, "0", false) == 0)
             {
                 if (Operators.CompareString(サブウィンドウを全面表示ToolStripMenuItem.Text, "■サブウィンドウを前面表示", false) == 0)
-                    MyProject.Forms.Form2.Owner = (Form)this;
+                    MyProject.Forms.Form2.Owner = this;
                 else
-                    MyProject.Forms.Form2.Owner = (Form)null;
+                    MyProject.Forms.Form2.Owner = null;
                 labelrenewal = 1;
                 labelname();
                 MyProject.Forms.Form2.Show();
@@ -390,13 +353,12 @@ namespace WTE
                 // phraseTab.Text must parse as an integer; int.Parse throws otherwise.
                 MyProject.Forms.Form2.TabControl1.SelectedIndex = int.Parse(phraseTab.Text);
             }
-            Form1 form1 = this;
             checked
             {
                 // This tiles the working area: Form1 takes the left half, Form3 the next quarter,
                 // Form2 the last quarter, all at full height. At a width of 1920, they are 960 at
                 // x 0, 480 at x 960 and 480 at x 1440.
-                form1.Size = new Size((int)Math.Round(num2 / 2.0), num1);
+                this.Size = new Size((int)Math.Round(num2 / 2.0), num1);
                 MyProject.Forms.Form2.Size = new Size((int)Math.Round(num2 / 4.0), num1);
                 MyProject.Forms.Form3.Size = new Size((int)Math.Round(num2 / 4.0), num1);
                 this.Location = new Point(0, 0);
@@ -448,7 +410,7 @@ namespace WTE
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void 詫太郎2をもう一個開くToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process process = Process.Start(MyProject.Application.Info.DirectoryPath + "\\WTE.exe");
+            Process.Start(MyProject.Application.Info.DirectoryPath + "\\WTE.exe");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
@@ -466,20 +428,9 @@ namespace WTE
                 string str = streamReader.ReadToEnd();
                 streamReader.Close();
                 StreamWriter streamWriter = new StreamWriter(MyProject.Application.Info.DirectoryPath + "\\text\\dokoka.txt", false, Encoding.GetEncoding("shift_jis"));
-                StreamWriter local = streamWriter;
                 // The newest entry goes first: "(time)", the selection, a blank line, then the old
                 // content. Characters Shift_JIS cannot encode are not kept as they were.
-                string[] strArray1 = new string[6]
-                {
-            "(",
-            DateTime.Now.ToString(),
-            ")\r\n",
-            TextBox1.SelectedText,
-            "\r\n\r\n",
-            str
-                };
-                string str1 = string.Concat(strArray1);
-                local.Write(str1);
+                streamWriter.Write("(" + DateTime.Now.ToString() + ")\r\n" + TextBox1.SelectedText + "\r\n\r\n" + str);
                 streamWriter.Close();
             }
         }
@@ -487,7 +438,7 @@ namespace WTE
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void どこかに保存した内容を見るToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process process = Process.Start(MyProject.Application.Info.DirectoryPath + "\\text\\dokoka.txt");
+            Process.Start(MyProject.Application.Info.DirectoryPath + "\\text\\dokoka.txt");
         }
 
         private static bool HasText(Status x)

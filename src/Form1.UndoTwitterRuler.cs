@@ -26,17 +26,11 @@ namespace WTE
 				// windows go behind the main form; only done for windows whose flag is "1".
 				if (Operators.CompareString(this.template.Text, "1", false) == 0)
 				{
-					checked
-					{
-						(MyProject.Forms.Form3 as Form3).Owner = null;
-					}
+					MyProject.Forms.Form3.Owner = null;
 				}
 				if (Operators.CompareString(this.phrase.Text, "1", false) == 0)
 				{
-					checked
-					{
-						(MyProject.Forms.Form2 as Form2).Owner = null;
-					}
+					MyProject.Forms.Form2.Owner = null;
 				}
 				this.サブウィンドウを全面表示ToolStripMenuItem.Text = "□サブウィンドウを前面表示";
 				this.configdata[12] = 0;
@@ -45,11 +39,11 @@ namespace WTE
 			{
 				if (Operators.CompareString(this.template.Text, "1", false) == 0)
 				{
-					(MyProject.Forms.Form3 as Form3).Owner = this;
+					MyProject.Forms.Form3.Owner = this;
 				}
 				if (Operators.CompareString(this.phrase.Text, "1", false) == 0)
 				{
-					(MyProject.Forms.Form2 as Form2).Owner = this;
+					MyProject.Forms.Form2.Owner = this;
 				}
 				this.サブウィンドウを全面表示ToolStripMenuItem.Text = "■サブウィンドウを前面表示";
 				this.configdata[12] = 1;
@@ -174,7 +168,7 @@ namespace WTE
 					// Resizes the table to TextPossition + 1 entries, so a new edit after some
 					// undos discards every later entry. Example: at position 2 of 5 entries, an
 					// edit gives position 3 and exactly 4 entries.
-					this.UndoTable = (Form1.UnDn[])Utils.CopyArray((Array)this.UndoTable, new Form1.UnDn[(int)(this.TextPossition + 1L - 1L + 1)]);
+					this.UndoTable = (Form1.UnDn[])Utils.CopyArray(this.UndoTable, new Form1.UnDn[(int)(this.TextPossition + 1L)]);
 					this.UndoPossition = this.TextPossition;
 					this.UndoTable[(int)this.TextPossition].uSellength = this.TextBox1.SelectionLength;
 					this.UndoTable[(int)this.TextPossition].uSelstart = this.TextBox1.SelectionStart;
@@ -193,7 +187,7 @@ namespace WTE
 			{
 				// Keeps only slot 0, holding the current text and selection, and puts both
 				// positions back to 0, which empties the undo and redo history.
-				this.UndoTable = (Form1.UnDn[])Utils.CopyArray((Array)this.UndoTable, new Form1.UnDn[1]);
+				this.UndoTable = (Form1.UnDn[])Utils.CopyArray(this.UndoTable, new Form1.UnDn[1]);
 				this.UndoTable[0].uText = this.TextBox1.Text;
 				this.UndoTable[0].uSelstart = this.TextBox1.SelectionStart;
 				this.UndoTable[0].uSellength = this.TextBox1.SelectionLength;
@@ -220,20 +214,20 @@ namespace WTE
 		private void 現在日時を挿入ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			DateTime now = DateTime.Now;
-			(MyProject.Forms.Form2 as Form2).phrasei = now.ToString();
-			(MyProject.Forms.Form2 as Form2).phraseInsert();
+			MyProject.Forms.Form2.phrasei = now.ToString();
+			MyProject.Forms.Form2.phraseInsert();
 		}
 
 		private void フレーズをクイック挿入ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			(MyProject.Forms.Form2 as Form2).phrasei = this.ToolStripTextBox2.Text;
-			(MyProject.Forms.Form2 as Form2).phraseInsert();
+			MyProject.Forms.Form2.phrasei = this.ToolStripTextBox2.Text;
+			MyProject.Forms.Form2.phraseInsert();
 		}
 
 		private void テンプレートを再挿入ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			(MyProject.Forms.Form2 as Form2).phrasei = this.ToolStripTextBox3.Text;
-			(MyProject.Forms.Form2 as Form2).phraseInsert();
+			MyProject.Forms.Form2.phrasei = this.ToolStripTextBox3.Text;
+			MyProject.Forms.Form2.phraseInsert();
 		}
 
 		private void ToolStripButton22_Click(object sender, EventArgs e)
@@ -275,8 +269,7 @@ namespace WTE
 			// into the input box.
 			CoreTweet.OAuth.OAuthSession oAuthSession = CoreTweet.OAuth.Authorize("YOUR_CONSUMER_KEY", "YOUR_CONSUMER_SECRET", "oob");
 			Process.Start(oAuthSession.AuthorizeUri.ToString());
-			string text = Interaction.InputBox("Twitterで認証後、表示される7ケタのPINコードを入力して下さい", "PINコード入力", "", 200, 100);
-			string pin = text.ToString();
+			string pin = Interaction.InputBox("Twitterで認証後、表示される7ケタのPINコードを入力して下さい", "PINコード入力", "", 200, 100);
 			try
 			{
 				this.tokens = CoreTweet.OAuth.GetTokens(oAuthSession, pin);
@@ -368,7 +361,7 @@ namespace WTE
 					using (IEnumerator<CoreTweet.Status> enumerator = this.tokens.Statuses.HomeTimeline(new Expression<Func<string, object>>[]
 					{
 						count => this.ToolStripComboBox2.SelectedItem
-					}).Where(new Func<CoreTweet.Status, bool>(Form1.HasText)).GetEnumerator())
+					}).Where(HasText).GetEnumerator())
 					{
 						while (enumerator.MoveNext())
 						{
@@ -447,8 +440,8 @@ namespace WTE
 						text = text.Remove(text.Length - 4, 4);
 					}
 				}
-				(MyProject.Forms.Form2 as Form2).phrasei = text;
-				(MyProject.Forms.Form2 as Form2).phraseInsert();
+				MyProject.Forms.Form2.phrasei = text;
+				MyProject.Forms.Form2.phraseInsert();
 				// Updated only after a fetch without errors, so a failed fetch keeps the previous
 				// boundary.
 				this.mostNewTweet = newestTweet;
@@ -558,7 +551,7 @@ namespace WTE
 					{
 						text = text.Remove(text.IndexOf("\r\n", StringComparison.OrdinalIgnoreCase));
 					}
-					long caretResult = GetCaretPos(ref caretPoint);
+					GetCaretPos(ref caretPoint);
 					if (caretPoint.x < 0)
 					{
 						this.TextBox3.Text = "（´-`）.｡oO(カーソルが画面外かも...)";
@@ -571,7 +564,7 @@ namespace WTE
 						// (column 2) and step width (column 3) for the current text size.
 						while (i > this.textZahyo[this.textsize, 2])
 						{
-							i -= (int)this.textZahyo[this.textsize, 3];
+							i -= this.textZahyo[this.textsize, 3];
 							num4++;
 						}
 						int num5;
@@ -613,7 +606,7 @@ namespace WTE
 		{
 			checked
 			{
-				int num = Form1.SendMessage(this.TextBox1.Handle, 206, 0, 0) + 1;
+				int num = Form1.SendMessage(this.TextBox1.Handle, EM_GETFIRSTVISIBLELINE, 0, 0) + 1;
 				string text = "";
 				int num2 = 0;
 				// Always writes 120 rows; the first number is the message result plus one.
@@ -640,20 +633,15 @@ namespace WTE
 				// Right-aligns to width 3: 7 becomes "  7", 42 becomes " 42", and 3 or more digits
 				// are returned unpadded.
 				int num = Strings.Len(row.ToString());
-				int num2 = num;
-				if (num2 == 1)
+				if (num == 1)
 				{
 					return "  " + row.ToString();
 				}
-				if (num2 == 2)
+				if (num == 2)
 				{
 					return " " + row.ToString();
 				}
-				if (num2 != 3)
-				{
-					return "" + row.ToString();
-				}
-				return "" + row.ToString();
+				return row.ToString();
 			}
 		}
 
@@ -688,13 +676,13 @@ namespace WTE
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		private void 前回終了時点のテキストを開くToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			Process process = Process.Start(MyProject.Application.Info.DirectoryPath + "\\data\\backup1.txt");
+			Process.Start(MyProject.Application.Info.DirectoryPath + "\\data\\backup1.txt");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		private void ドラッグアンドドロップ前の内容を開くToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			Process process = Process.Start(MyProject.Application.Info.DirectoryPath + "\\data\\backup2.txt");
+			Process.Start(MyProject.Application.Info.DirectoryPath + "\\data\\backup2.txt");
 		}
 
 		private void フレーズ挿入ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -756,29 +744,15 @@ namespace WTE
 			string form2i = null;
 			checked
 			{
-				int num = 0;
 				int num2 = this.rssNews.Count - 1;
-				int i = num;
+				int i = 0;
 				while (i <= num2)
 				{
-					object[] array = new object[]
-					{
-						this.rssNews[i]
-					};
-					bool[] array2 = new bool[]
-					{
-						true
-					};
 					try
 					{
 						// A feed that can't be downloaded throws here; the catch below skips it.
-						byte[] array3 = (byte[])NewLateBinding.LateGet(webClient, null, "DownloadData", array, null, null, array2);
-						if (array2[0])
-						{
-							this.rssNews[i] = array[0];
-						}
-						Encoding encoding = Encoding.GetEncoding("UTF-8");
-						string text = encoding.GetString(array3);
+						byte[] array3 = webClient.DownloadData(Conversions.ToString(this.rssNews[i]));
+						string text = Encoding.GetEncoding("UTF-8").GetString(array3);
 						string text2 = text.Remove(0, text.IndexOf("<title>", StringComparison.OrdinalIgnoreCase) + "<title>".Length);
 						text2 = text2.Remove(text2.IndexOf("</title>", StringComparison.OrdinalIgnoreCase));
 						text2 = "【" + text2 + "】";
@@ -819,8 +793,8 @@ namespace WTE
 				{
 					form2i = form2i.Remove(0, 2);
 				}
-				(MyProject.Forms.Form2 as Form2).phrasei = form2i;
-				(MyProject.Forms.Form2 as Form2).phraseInsert();
+				MyProject.Forms.Form2.phrasei = form2i;
+				MyProject.Forms.Form2.phraseInsert();
 			}
 		}
 	}
