@@ -83,7 +83,6 @@ public partial class Form1 : Form
 		catch (Exception ex)
 		{
 			ProjectData.SetProjectError(ex);
-			Exception ex2 = ex;
 			text = "NOTHING";
 			text2 = "NOTHING";
 			ProjectData.ClearProjectError();
@@ -105,7 +104,6 @@ public partial class Form1 : Form
 			catch (Exception ex3)
 			{
 				ProjectData.SetProjectError(ex3);
-				Exception ex4 = ex3;
 				ProjectData.ClearProjectError();
 			}
 			checked
@@ -431,7 +429,7 @@ public partial class Form1 : Form
 				{
 					if (streamReader != null)
 					{
-						((IDisposable)streamReader).Dispose();
+						streamReader.Dispose();
 					}
 				}
 			}
@@ -449,7 +447,7 @@ public partial class Form1 : Form
 				{
 					if (streamReader2 != null)
 					{
-						((IDisposable)streamReader2).Dispose();
+						streamReader2.Dispose();
 					}
 				}
 			}
@@ -469,58 +467,30 @@ public partial class Form1 : Form
 				// them.
 				My.MyProject.Forms.Form2.DataGridView1.Rows.Clear();
 				int num4 = num - 1;
-				object[] array2;
-				bool[] array;
 				for (int num5 = 0; num5 <= num4; num5++)
 				{
-					object instance = arrayList[num5];
-					string name = "Contains";
-					array2 = new object[1] { "◆" };
+					string line = Conversions.ToString(arrayList[num5]);
 					// A line without "◆" fills only the first column. Otherwise it is split at the
-					// first "◆", which is dropped: "挨拶◆こんにちは" gives "挨拶" and "こんにちは". The
-					// late-bound "indexof" and "substring" reach IndexOf and Substring because
-					// Visual Basic binding ignores case.
-					if (!Conversions.ToBoolean(NewLateBinding.LateGet(instance, null, name, array2, null, null, null)))
+					// first "◆", which is dropped: "挨拶◆こんにちは" gives "挨拶" and "こんにちは".
+					if (!line.Contains("◆"))
 					{
-						My.MyProject.Forms.Form2.DataGridView1.Rows.Add(RuntimeHelpers.GetObjectValue(arrayList[num5]));
+						My.MyProject.Forms.Form2.DataGridView1.Rows.Add(line);
 					}
 					else
 					{
-						object instance2 = arrayList[num5];
-						string name2 = "indexof";
-						array2 = new object[1] { "◆" };
-						num3 = Conversions.ToInteger(NewLateBinding.LateGet(instance2, null, name2, array2, null, null, null));
-						object instance3 = arrayList[num5];
-						string name3 = "substring";
-						array2 = new object[2] { 0, num3 };
-						array = new bool[2] { false, true };
-						object left = NewLateBinding.LateGet(instance3, null, name3, array2, null, null, array);
-						if (array[1])
-						{
-							num3 = (int)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(array2[1]), typeof(int));
-						}
-						string text = Conversions.ToString(left);
-						object instance4 = arrayList[num5];
-						string name4 = "substring";
-						array2 = new object[1] { num3 + 1 };
-						string text2 = Conversions.ToString(NewLateBinding.LateGet(instance4, null, name4, array2, null, null, null));
-						My.MyProject.Forms.Form2.DataGridView1.Rows.Add(text, text2);
+						num3 = line.IndexOf("◆");
+						My.MyProject.Forms.Form2.DataGridView1.Rows.Add(line.Substring(0, num3), line.Substring(num3 + 1));
 					}
 					try
 					{
-						object instance5 = My.MyProject.Forms.Form2.DataGridView1[0, num5].Value;
-						string name5 = "Remove";
-						array2 = new object[1] { 1 };
 						// Remove(1) keeps only the first character. A row is painted as a heading
 						// when its first cell starts with "【" and also contains "】", e.g. "【挨拶】".
 						// An empty or null cell throws here and is caught, so the row stays
 						// unstyled.
-						if (Conversions.ToString(NewLateBinding.LateGet(instance5, null, name5, array2, null, null, null)).Contains("【"))
+						string cell = Conversions.ToString(My.MyProject.Forms.Form2.DataGridView1[0, num5].Value);
+						if (cell.Remove(1).Contains("【"))
 						{
-							object instance6 = My.MyProject.Forms.Form2.DataGridView1[0, num5].Value;
-							string name6 = "Contains";
-							array2 = new object[1] { "】" };
-							if (Conversions.ToBoolean(NewLateBinding.LateGet(instance6, null, name6, array2, null, null, null)))
+							if (cell.Contains("】"))
 							{
 								My.MyProject.Forms.Form2.DataGridView1.Rows[num5].DefaultCellStyle.BackColor = Color.Black;
 								My.MyProject.Forms.Form2.DataGridView1.Rows[num5].DefaultCellStyle.ForeColor = Color.White;
@@ -530,7 +500,6 @@ public partial class Form1 : Form
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex2 = ex;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -548,7 +517,7 @@ public partial class Form1 : Form
 					{
 						if (streamReader3 != null)
 						{
-							((IDisposable)streamReader3).Dispose();
+							streamReader3.Dispose();
 						}
 					}
 				}
@@ -566,66 +535,37 @@ public partial class Form1 : Form
 					{
 						if (streamReader4 != null)
 						{
-							((IDisposable)streamReader4).Dispose();
+							streamReader4.Dispose();
 						}
 					}
 				}
 				int num6 = 0;
-				int num7 = 0;
-				int num8 = arrayList2.Count - 1;
-				int num9 = num7;
-				while (num9 <= num8)
+				for (int num9 = 0; num9 <= arrayList2.Count - 1; num9++)
 				{
 					Console.WriteLine(RuntimeHelpers.GetObjectValue(arrayList2[num9]));
 					num6++;
-					num9++;
 				}
 				int num10 = 0;
 				My.MyProject.Forms.Form2.DataGridView2.Rows.Clear();
-				int num11 = 0;
 				int num12 = num6 - 1;
-				for (int index = num11; index <= num12; index++)
+				for (int index = 0; index <= num12; index++)
 				{
-					object instance7 = arrayList2[index];
-					string name7 = "Contains";
-					array2 = new object[1] { "◆" };
-					if (Conversions.ToBoolean(NewLateBinding.LateGet(instance7, null, name7, array2, null, null, null)))
+					string line = Conversions.ToString(arrayList2[index]);
+					if (line.Contains("◆"))
 					{
-						object instance8 = arrayList2[index];
-						string name8 = "indexof";
-						array2 = new object[1] { "◆" };
-						num10 = Conversions.ToInteger(NewLateBinding.LateGet(instance8, null, name8, array2, null, null, null));
-						object instance9 = arrayList2[index];
-						string name9 = "substring";
-						array2 = new object[2] { 0, num10 };
-						array = new bool[2] { false, true };
-						object left2 = NewLateBinding.LateGet(instance9, null, name9, array2, null, null, array);
-						if (array[1])
-						{
-							num10 = (int)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(array2[1]), typeof(int));
-						}
-						string text3 = Conversions.ToString(left2);
-						object instance10 = arrayList2[index];
-						string name10 = "substring";
-						array2 = new object[1] { num10 + 1 };
-						string text4 = Conversions.ToString(NewLateBinding.LateGet(instance10, null, name10, array2, null, null, null));
-						My.MyProject.Forms.Form2.DataGridView2.Rows.Add(text3, text4);
+						num10 = line.IndexOf("◆");
+						My.MyProject.Forms.Form2.DataGridView2.Rows.Add(line.Substring(0, num10), line.Substring(num10 + 1));
 					}
 					else
 					{
-						My.MyProject.Forms.Form2.DataGridView2.Rows.Add(RuntimeHelpers.GetObjectValue(arrayList2[index]));
+						My.MyProject.Forms.Form2.DataGridView2.Rows.Add(line);
 					}
 					try
 					{
-						object instance11 = My.MyProject.Forms.Form2.DataGridView2[0, index].Value;
-						string name11 = "Remove";
-						array2 = new object[1] { 1 };
-						if (Conversions.ToString(NewLateBinding.LateGet(instance11, null, name11, array2, null, null, null)).Contains("【"))
+						string cell = Conversions.ToString(My.MyProject.Forms.Form2.DataGridView2[0, index].Value);
+						if (cell.Remove(1).Contains("【"))
 						{
-							object instance12 = My.MyProject.Forms.Form2.DataGridView2[0, index].Value;
-							string name12 = "Contains";
-							array2 = new object[1] { "】" };
-							if (Conversions.ToBoolean(NewLateBinding.LateGet(instance12, null, name12, array2, null, null, null)))
+							if (cell.Contains("】"))
 							{
 								My.MyProject.Forms.Form2.DataGridView2.Rows[index].DefaultCellStyle.BackColor = Color.Black;
 								My.MyProject.Forms.Form2.DataGridView2.Rows[index].DefaultCellStyle.ForeColor = Color.White;
@@ -635,7 +575,6 @@ public partial class Form1 : Form
 					catch (Exception ex3)
 					{
 						ProjectData.SetProjectError(ex3);
-						Exception ex4 = ex3;
 						ProjectData.ClearProjectError();
 					}
 				}
@@ -650,9 +589,7 @@ public partial class Form1 : Form
 			// int.Parse throws on non-numeric text in tenpuresuu before any file is read.
 			// Templates are read from text\tp1.txt through text\tpN.txt.
 			int num13 = int.Parse(tenpuresuu.Text);
-			int num14 = 1;
-			int num15 = int.Parse(tenpuresuu.Text);
-			for (int j = num14; j <= num15; j++)
+			for (int j = 1; j <= num13; j++)
 			{
 				fileurl = "text\\tp" + j.ToString() + ".txt";
 				value = "";
@@ -669,7 +606,7 @@ public partial class Form1 : Form
 						{
 							if (streamReader5 != null)
 							{
-								((IDisposable)streamReader5).Dispose();
+								streamReader5.Dispose();
 							}
 						}
 					}
@@ -684,7 +621,7 @@ public partial class Form1 : Form
 						{
 							if (streamReader6 != null)
 							{
-								((IDisposable)streamReader6).Dispose();
+								streamReader6.Dispose();
 							}
 						}
 					}
@@ -692,7 +629,6 @@ public partial class Form1 : Form
 				catch (Exception ex5)
 				{
 					ProjectData.SetProjectError(ex5);
-					Exception ex6 = ex5;
 					ProjectData.ClearProjectError();
 				}
 				try
@@ -720,7 +656,6 @@ public partial class Form1 : Form
 				catch (Exception ex7)
 				{
 					ProjectData.SetProjectError(ex7);
-					Exception ex8 = ex7;
 					arrayList3.Add("テンプレ" + j);
 					ProjectData.ClearProjectError();
 				}
@@ -736,18 +671,15 @@ public partial class Form1 : Form
 				}
 			}
 			My.MyProject.Forms.Form3.DataGridView1.Rows.Clear();
-			int num17 = 0;
 			int num18 = checked(num13 - 1);
-			int num19 = num17;
-			while (num19 <= num18)
+			for (int k = 0; k <= num18; k++)
 			{
-				My.MyProject.Forms.Form3.DataGridView1.Rows.Add(RuntimeHelpers.GetObjectValue(arrayList3[num19]), "編集", "入れ替え");
-				if (Operators.ConditionalCompareObjectEqual(arrayList4[num19], "1", false))
+				My.MyProject.Forms.Form3.DataGridView1.Rows.Add(RuntimeHelpers.GetObjectValue(arrayList3[k]), "編集", "入れ替え");
+				if (Operators.ConditionalCompareObjectEqual(arrayList4[k], "1", false))
 				{
 					// Empty or unread templates get a gray title cell.
-					My.MyProject.Forms.Form3.DataGridView1[0, num19].Style.BackColor = Color.FromArgb(208, 208, 208);
+					My.MyProject.Forms.Form3.DataGridView1[0, k].Style.BackColor = Color.FromArgb(208, 208, 208);
 				}
-				num19++;
 			}
 		}
 	}
