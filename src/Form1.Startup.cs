@@ -17,7 +17,7 @@ namespace WTE{
 			this.FormClosing += Form1_FormClosing;
 			this.SizeChanged += Form1_SizeChanged;
 			InitializeComponent();
-			int[] texthairetsu2 = {
+			texthairetsu = new int[] {
 				8,
 				9,
 				10,
@@ -35,7 +35,6 @@ namespace WTE{
 				48,
 				72
 			};
-			texthairetsu = texthairetsu2;
 			this.ToolStripComboBox1.Items.Add("8");
 			this.ToolStripComboBox1.Items.Add("9");
 			this.ToolStripComboBox1.Items.Add("10");
@@ -77,44 +76,16 @@ namespace WTE{
 				}
 				data.Dispose();
 			}
-			int config1Kensuu = 0;
-			int pointa = 0;
-			int pointb = config1temp.Count - 1;
-			for(int point_percent = pointa; point_percent <= pointb; point_percent++) {
-				config1Kensuu = config1Kensuu + 1;
-			}
-			int temp = 0;
-			int temp2 = 0;
-			int pointc = config1Kensuu - 1;
-			string text4 = null;
-			for(int config1 = 0; config1 <= pointc; config1++) {
-				if(Conversions.ToBoolean(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(config1temp[config1], null, "Contains", new object[] {
-							"◆"
-				}, null, null, null)))) {
-					temp = Conversions.ToInteger(NewLateBinding.LateGet(config1temp[config1], null, "indexof", new object[] {
-								"◆"
-					}, null, null, null));
-					var argInstance = config1temp[config1];
-					var argArguments = new object[] {
-						0,
-							temp
-					};
-					bool[] argCopyBack = {
-						false,
-						true
-					};
-					object temporary = NewLateBinding.LateGet(argInstance, null, "substring", argArguments, null, null, argCopyBack);
-					if(argCopyBack[1]) {
-						temp = (int)Conversions.ChangeType(argArguments[1], typeof(int));
-					}
-					text4 = Conversions.ToString(temporary);
-					configdata.Add(text4);
+			for(int config1 = 0; config1 < config1temp.Count; config1++) {
+				string line = Conversions.ToString(config1temp[config1]);
+				if(line.Contains("◆")) {
+					configdata.Add(line.Substring(0, line.IndexOf("◆")));
 				}else{
 					configdata.Add(RuntimeHelpers.GetObjectValue(config1temp[config1]));
 				}
 			}
 			var rssreader = "";
-			if(ToolStripLabel1.Text + "" == "Shift_JIS"){
+			if(ToolStripLabel1.Text == "Shift_JIS"){
 				StreamReader data = new StreamReader(WTE.My.MyProject.Application.Info.DirectoryPath + "\\data\\rss.txt", System.Text.Encoding.GetEncoding("Shift_JIS"));
 				rssreader = data.ReadLine();
 				while(rssreader != null){
@@ -132,7 +103,7 @@ namespace WTE{
 				data.Dispose();
 			}
 			var history = "";
-			if(ToolStripLabel1.Text + "" == "Shift_JIS"){
+			if(ToolStripLabel1.Text == "Shift_JIS"){
 				StreamReader datahistory = new StreamReader(WTE.My.MyProject.Application.Info.DirectoryPath + "\\data\\history.txt", System.Text.Encoding.GetEncoding("Shift_JIS"));
 				history = datahistory.ReadLine();
 				while(history != null){
@@ -156,9 +127,9 @@ namespace WTE{
 			}
 			rirekiTsukuru();
 			textsize = Conversions.ToInteger(this.configdata[0]);
-			TextBox1.Font = new Font(this.configdata[14].ToString(), (float) this.texthairetsu[textsize]);
-			ScTextBox1.Font = new Font(this.TextBox1.Font.FontFamily.Name, (float) this.texthairetsu[textsize]);
-			TextBox3.Font = new Font(this.TextBox1.Font.FontFamily.Name, (float) this.texthairetsu[textsize]);
+			TextBox1.Font = new Font(this.configdata[14].ToString(), this.texthairetsu[textsize]);
+			ScTextBox1.Font = new Font(this.TextBox1.Font.FontFamily.Name, this.texthairetsu[textsize]);
+			TextBox3.Font = new Font(this.TextBox1.Font.FontFamily.Name, this.texthairetsu[textsize]);
 			ToolStripComboBox1.SelectedIndex = textsize;
 			ToolStripComboBox2.SelectedIndex = Conversions.ToInteger(this.configdata[18]);
 			if (Operators.ConditionalCompareObjectEqual(this.configdata[23], 1, false)) {
@@ -214,13 +185,9 @@ namespace WTE{
 			if (Conversions.ToBoolean(Operators.AndObject(Operators.NotObject(Operators.CompareObjectEqual(this.configdata[6], "", false)), Operators.NotObject(Operators.CompareObjectEqual(this.configdata[7], "", false))))) {
 				int num = 0;
 				int num2 = 0;
-				Screen[] allScreens = Screen.AllScreens;
-				int index = 0;
-				while (index < allScreens.Length) {
-					Screen screen = allScreens[index];
+				foreach (Screen screen in Screen.AllScreens) {
 					num += screen.Bounds.Width;
 					num2 += screen.Bounds.Height;
-					index++;
 				}
 				if (!Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectGreater(this.configdata[6], num, false), Operators.CompareObjectGreater(this.configdata[7], num2, false)))) {
 					this.StartPosition = FormStartPosition.Manual;
