@@ -76,9 +76,9 @@ namespace WTE
             if (textsize != 15)
                 textsize += 1;
             // All three boxes take TextBox1's font family and differ only in size.
-            TextBox1.Font = new Font(TextBox1.Font.FontFamily.Name, (float)texthairetsu[textsize]);
-            ScTextBox1.Font = new Font(TextBox1.Font.FontFamily.Name, (float)texthairetsu[textsize]);
-            TextBox3.Font = new Font(TextBox1.Font.FontFamily.Name, (float)texthairetsu[textsize]);
+            TextBox1.Font = new Font(TextBox1.Font.FontFamily.Name, texthairetsu[textsize]);
+            ScTextBox1.Font = new Font(TextBox1.Font.FontFamily.Name, texthairetsu[textsize]);
+            TextBox3.Font = new Font(TextBox1.Font.FontFamily.Name, texthairetsu[textsize]);
             // Setting SelectedIndex raises SelectedIndexChanged when the index actually changes.
             // That applies the same fonts again and returns focus to TextBox1.
             ToolStripComboBox1.SelectedIndex = textsize;
@@ -88,9 +88,9 @@ namespace WTE
         {
             if (textsize != 0)
                 textsize -= 1;
-            TextBox1.Font = new Font(TextBox1.Font.FontFamily.Name, (float)texthairetsu[textsize]);
-            ScTextBox1.Font = new Font(TextBox1.Font.FontFamily.Name, (float)texthairetsu[textsize]);
-            TextBox3.Font = new Font(TextBox1.Font.FontFamily.Name, (float)texthairetsu[textsize]);
+            TextBox1.Font = new Font(TextBox1.Font.FontFamily.Name, texthairetsu[textsize]);
+            ScTextBox1.Font = new Font(TextBox1.Font.FontFamily.Name, texthairetsu[textsize]);
+            TextBox3.Font = new Font(TextBox1.Font.FontFamily.Name, texthairetsu[textsize]);
             ToolStripComboBox1.SelectedIndex = textsize;
         }
 
@@ -144,9 +144,9 @@ namespace WTE
         private void ToolStripComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             textsize = ToolStripComboBox1.SelectedIndex;
-            TextBox1.Font = new Font(TextBox1.Font.FontFamily.Name, (float)texthairetsu[textsize]);
-            ScTextBox1.Font = new Font(TextBox1.Font.FontFamily.Name, (float)texthairetsu[textsize]);
-            TextBox3.Font = new Font(TextBox1.Font.FontFamily.Name, (float)texthairetsu[textsize]);
+            TextBox1.Font = new Font(TextBox1.Font.FontFamily.Name, texthairetsu[textsize]);
+            ScTextBox1.Font = new Font(TextBox1.Font.FontFamily.Name, texthairetsu[textsize]);
+            TextBox3.Font = new Font(TextBox1.Font.FontFamily.Name, texthairetsu[textsize]);
             TextBox1.Focus();
         }
 
@@ -196,7 +196,7 @@ namespace WTE
                 // characters. Example: "ab\r\ncd" shows 4.
                 hensu = hensu.Replace("\r", "");
                 string henchan = hensu.Replace("\n", "");
-                ToolStripLabel4.Text = (checked((henchan.Length) - 0)).ToString() + "文字";
+                ToolStripLabel4.Text = henchan.Length.ToString() + "文字";
                 GetCaretLocation();
                 SetLineNo();
                 SetColNo();
@@ -389,15 +389,15 @@ namespace WTE
             {
                 // The file is always read as Shift-JIS, whichever encoding the label selects for
                 // saving.
-                var withBlock = new StreamReader(path, Encoding.GetEncoding("Shift-JIS"));
-                TextBox1.Text = withBlock.ReadToEnd();
+                var reader = new StreamReader(path, Encoding.GetEncoding("Shift-JIS"));
+                TextBox1.Text = reader.ReadToEnd();
                 TextBox1.SelectionStart = 0;
                 TextBox1.SelectionLength = 0;
                 // ichibansaisho keeps the text as opened, for ToolStripButton14. henkoCheck makes
                 // the title show it unchanged.
                 ichibansaisho = TextBox1.Text;
                 henkoCheck = TextBox1.Text;
-                withBlock.Close();
+                reader.Close();
                 ReUndoReset();
             }
         }
@@ -506,9 +506,9 @@ namespace WTE
                 // Reloads the current file from disk as Shift-JIS, discarding edits and clearing
                 // the update marker. If reading fails, the editor text is left unchanged and the
                 // path is shown as the message title.
-                var withBlock = new StreamReader(brws, Encoding.GetEncoding("Shift-JIS"));
-                TextBox1.Text = withBlock.ReadToEnd();
-                withBlock.Close();
+                var reader = new StreamReader(brws, Encoding.GetEncoding("Shift-JIS"));
+                TextBox1.Text = reader.ReadToEnd();
+                reader.Close();
                 henkoCheck = TextBox1.Text;
             }
             catch (Exception ex)
@@ -758,19 +758,13 @@ namespace WTE
                 My.MyProject.Forms.Form2.TabControl1.SelectedIndex = int.Parse(phraseTab.Text);
                 if (int.Parse(phraseTab.Text) == 0)
                 {
-                    {
-                        var withBlock = My.MyProject.Forms.Form2.DataGridView1;
-                        withBlock.Focus();
-                        withBlock.Select();
-                    }
+                    My.MyProject.Forms.Form2.DataGridView1.Focus();
+                    My.MyProject.Forms.Form2.DataGridView1.Select();
                 }
                 else
                 {
-                    {
-                        var withBlock = My.MyProject.Forms.Form2.DataGridView2;
-                        withBlock.Focus();
-                        withBlock.Select();
-                    }
+                    My.MyProject.Forms.Form2.DataGridView2.Focus();
+                    My.MyProject.Forms.Form2.DataGridView2.Select();
                 }
             }
         }
@@ -797,11 +791,8 @@ namespace WTE
             {
                 if (My.MyProject.Forms.Form3.WindowState == FormWindowState.Minimized)
                     My.MyProject.Forms.Form3.WindowState = FormWindowState.Normal;
-                {
-                    var withBlock = My.MyProject.Forms.Form3.DataGridView1;
-                    withBlock.Focus();
-                    withBlock.Select();
-                }
+                My.MyProject.Forms.Form3.DataGridView1.Focus();
+                My.MyProject.Forms.Form3.DataGridView1.Select();
             }
         }
 
@@ -1022,7 +1013,7 @@ namespace WTE
                     TextBox1.Select(TextBox1.SelectionStart, kensuufu.Length);
                 }
                 // 前回地点と前回文字数を調整
-                zenkaiIcchi = checked(TextBox1.SelectionStart);
+                zenkaiIcchi = TextBox1.SelectionStart;
                 zenkaiMoji = kensuufu;
                 TextBox1.Focus();
                 TextBox1.ScrollToCaret();
@@ -1041,12 +1032,12 @@ namespace WTE
             // against this exact string. Change both places together.
             if (Operators.CompareString(ToolStripButton15.Text, "クリック：大文字と小文字を区別して、検索します", false) == 0)
             {
-                ToolStripButton15.Image = (Image)My.Resources.Resources.wtt18;
+                ToolStripButton15.Image = My.Resources.Resources.wtt18;
                 ToolStripButton15.Text = "クリック：大文字と小文字を区別せずに、検索します";
             }
             else
             {
-                ToolStripButton15.Image = (Image)My.Resources.Resources.wtt18b;
+                ToolStripButton15.Image = My.Resources.Resources.wtt18b;
                 ToolStripButton15.Text = "クリック：大文字と小文字を区別して、検索します";
             }
         }
