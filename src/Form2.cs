@@ -530,19 +530,10 @@ namespace WTE
 			finally
 			{
 				if (tempreader != null)
-					((global::System.IDisposable)tempreader).Dispose();
+					tempreader.Dispose();
 			}
-			// i2 ends equal to configitem.Count, so the loop below visits every line read from the
-			// file.
-			int i2 = 0;
-			int i;
-			int loopTo = configitem.Count - 1;
-			for (i = 0; i <= loopTo; i++)
-				i2 = i2 + 1;
 			int markIndex;
-			int i1;
-			int loopTo1 = i2 - 1;
-			for (i1 = 0; i1 <= loopTo1; i1++)
+			for (int i1 = 0; i1 < configitem.Count; i1++)
 			{
 				string line = Conversions.ToString(configitem[i1]);
 				if (line.Contains("◆"))

@@ -1827,58 +1827,14 @@ namespace WTE
 					streamReader.Dispose();
 				}
 			}
-			// This loop only counts the lines, so num ends equal to arrayList.Count.
-			int num = 0;
-			int num2 = arrayList.Count - 1;
-			int num3 = 0;
-			while (true)
-			{
-				int num4 = num3;
-				int num5 = num2;
-				if (num4 > num5)
-				{
-					break;
-				}
-				num = unchecked(num + 1);
-				num3 = unchecked(num3 + 1);
-			}
-			int num6 = 0;
-			int num7 = num - 1;
-			for (int i = 0; i <= num7; i = unchecked(i + 1))
+			for (int i = 0; i < arrayList.Count; i++)
 			{
 				// Each line keeps only the text before its first "◆", so "600◆label" gives "600".
 				// Lines without "◆" are kept whole.
-				if (Conversions.ToBoolean(NewLateBinding.LateGet(arrayList[i], null, "Contains", new object[1]
+				string line = Conversions.ToString(arrayList[i]);
+				if (line.Contains("◆"))
 				{
-					"◆"
-				}, null, null, null)))
-				{
-					num6 = Conversions.ToInteger(NewLateBinding.LateGet(arrayList[i], null, "indexof", new object[1]
-					{
-						"◆"
-					}, null, null, null));
-					int[] array = new int[2]
-					{
-						0,
-						num6
-					};
-					object[] array2 = new object[2]
-					{
-						array[0],
-						array[1]
-					};
-					bool[] array3 = new bool[2]
-					{
-						false,
-						true
-					};
-					object obj = NewLateBinding.LateGet(arrayList[i], null, "substring", array2, null, null, array3);
-					if (array3[1])
-					{
-						array[1] = (int)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(array2[1]), typeof(int));
-					}
-					num6 = array[1];
-					this.configdata.Add(Conversions.ToString(obj));
+					this.configdata.Add(line.Substring(0, line.IndexOf("◆")));
 				}
 				else
 				{
@@ -1941,7 +1897,6 @@ namespace WTE
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception ex2 = ex;
 					MyProject.Forms.Form1.selectedCellNoTP = 0;
 					ProjectData.ClearProjectError();
 				}
@@ -1970,14 +1925,12 @@ namespace WTE
 				try
 				{
 					string text2 = streamReader.ReadToEnd();
-					string text3 = "";
 					try
 					{
 						// Remove(1) keeps only the first character, so the header is stripped only
 						// when the file starts with "【". An empty file throws here, and the catch
 						// leaves text2 as read.
-						string text4 = text2.Remove(1);
-						if (text4.Contains("【"))
+						if (text2.Remove(1).Contains("【"))
 						{
 							if (text2.Contains("】"))
 							{
@@ -1985,15 +1938,13 @@ namespace WTE
 								// Removes through three characters past the first "】", the
 								// closing bracket and the line break after it, as InsertTemplate
 								// does.
-								text3 = text2.Remove(0, num + 3);
-								text2 = text3;
+								text2 = text2.Remove(0, num + 3);
 							}
 						}
 					}
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex2 = ex;
 						ProjectData.ClearProjectError();
 					}
 					MyProject.Forms.Form2.phrasei = text2;
@@ -2037,33 +1988,11 @@ namespace WTE
 				num = this.Left;
 				num2 = this.Top;
 			}
-			Form1 form = MyProject.Forms.Form1;
 			// These values are written in the same order the constructor reads them: width,
 			// height, X, then Y. Each value precedes "◆" and its label on one line, and only that
 			// part is read back. The last line has no newline.
-			string[] obj = new string[8]
-			{
-				null,
-				null,
-				null,
-				null,
-				null,
-				null,
-				null,
-				null
-			};
-			int width = this.Width;
-			obj[0] = width.ToString();
-			obj[1] = "◆サブフォームXサイズ\r\n";
-			int height = this.Height;
-			obj[2] = height.ToString();
-			obj[3] = "◆サブフォームYサイズ\r\n";
-			obj[4] = num.ToString();
-			obj[5] = "◆サブフォームX座標\r\n";
-			obj[6] = num2.ToString();
-			obj[7] = "◆サブフォームY座標";
-			string text = string.Concat(obj);
-			form.txtNiHozon(MyProject.Application.Info.DirectoryPath + "\\data\\config3", text);
+			string text = this.Width.ToString() + "◆サブフォームXサイズ\r\n" + this.Height.ToString() + "◆サブフォームYサイズ\r\n" + num.ToString() + "◆サブフォームX座標\r\n" + num2.ToString() + "◆サブフォームY座標";
+			MyProject.Forms.Form1.txtNiHozon(MyProject.Application.Info.DirectoryPath + "\\data\\config3", text);
 			// The current row is saved for RestoreSelectedRow to scroll back to on the next open;
 			// with no current cell (no rows), none is taken.
 			if (this.DataGridView1.CurrentCell != null)
@@ -2177,7 +2106,6 @@ namespace WTE
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				ProjectData.ClearProjectError();
 				return;
 			}
@@ -2220,11 +2148,9 @@ namespace WTE
 				try
 				{
 					string text2 = streamReader.ReadToEnd();
-					string text3 = "";
 					try
 					{
-						string text4 = text2.Remove(1);
-						if (text4.Contains("【"))
+						if (text2.Remove(1).Contains("【"))
 						{
 							if (text2.Contains("】"))
 							{
@@ -2234,15 +2160,13 @@ namespace WTE
 								// "body" is left. A file with only one character after the bracket
 								// throws here, and the catch then inserts the whole text
 								// unchanged.
-								text3 = text2.Remove(0, num + 3);
-								text2 = text3;
+								text2 = text2.Remove(0, num + 3);
 							}
 						}
 					}
 					catch (Exception ex)
 					{
 						ProjectData.SetProjectError(ex);
-						Exception ex2 = ex;
 						ProjectData.ClearProjectError();
 					}
 					// An empty template, or one that is nothing but its header, is skipped rather
@@ -2275,20 +2199,19 @@ namespace WTE
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				ProjectData.ClearProjectError();
 				return;
 			}
 			if (Operators.CompareString(MyProject.Forms.Form1.ToolStripLabel1.Text, "Shift_JIS", TextCompare: false) == 0)
 			{
 				StreamReader streamReader = new StreamReader(path, Encoding.GetEncoding("shift_jis"));
-				string text = (this.TextBox1.Text = streamReader.ReadToEnd());
+				this.TextBox1.Text = streamReader.ReadToEnd();
 				streamReader.Close();
 			}
 			else
 			{
 				StreamReader streamReader2 = new StreamReader(path, Encoding.GetEncoding("UTF-8"));
-				string text2 = (this.TextBox1.Text = streamReader2.ReadToEnd());
+				this.TextBox1.Text = streamReader2.ReadToEnd();
 				streamReader2.Close();
 			}
 		}
@@ -2363,12 +2286,9 @@ namespace WTE
 
 		private void DataGridView1_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
 		{
-			System.Drawing.Point location = e.RowBounds.Location;
-			int x = location.X;
-			location = e.RowBounds.Location;
 			// Row numbers are drawn 1-based in the row header, right-aligned, with a 4-pixel
 			// margin subtracted from the width, so row 0 shows "1" to match tp1.txt.
-			Rectangle rectangle = new Rectangle(x, location.Y, unchecked(this.DataGridView1.RowHeadersWidth - 4), this.DataGridView1.Rows[e.RowIndex].Height);
+			Rectangle rectangle = new Rectangle(e.RowBounds.Location.X, e.RowBounds.Location.Y, unchecked(this.DataGridView1.RowHeadersWidth - 4), this.DataGridView1.Rows[e.RowIndex].Height);
 			TextRenderer.DrawText(e.Graphics, unchecked(e.RowIndex + 1).ToString(), this.DataGridView1.RowHeadersDefaultCellStyle.Font, rectangle, this.DataGridView1.RowHeadersDefaultCellStyle.ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
 		}
 
