@@ -498,17 +498,11 @@ namespace WTE
 			}
 
 			//ここから読み取り実装
-			int stopflag = 0;
-			// stopflag ends equal to aryStr.Count.
-			for (int j = 0; j <= aryStr.Count - 1; j++) {
-				stopflag += 1;
-			}
 			int k2 = 0;
-			for (int k = 0; k <= stopflag - 1; k++) {
+			for (int k = 0; k <= aryStr.Count - 1; k++) {
 				if (((string)aryStr[k]).Contains("◆")) {
-					k2 = Convert.ToInt32(((string)aryStr[k]).IndexOf("◆"));
-					string tmp = Convert.ToString(((string)aryStr[k]).Substring(0, k2));
-					configdata.Add(tmp);
+					k2 = ((string)aryStr[k]).IndexOf("◆");
+					configdata.Add(((string)aryStr[k]).Substring(0, k2));
 				} else {
 					configdata.Add(aryStr[k]);
 				}

@@ -525,33 +525,17 @@ namespace WTE
                     reader.Dispose();
                 }
             }
-            // This loop only counts the lines, so lineCount always ends equal to lines.Count.
-            int lineCount = 0;
-            int countIndex;
-            int countStart = 0;
-            int countEnd = lines.Count - 1;
-            int countFrom = countStart;
-            for (countIndex = countFrom; countIndex <= countEnd; countIndex += 1)
-            {
-                lineCount = checked(lineCount + 1);
-            }
-
             int markPos = 0;
-            int lineIndex;
-            int lineStart = 0;
-            int lineEnd = lineCount - 1;
-            int lineFrom = lineStart;
             // Each setting keeps only the text before its first ◆, which drops the label written
             // after it by configkakikomi. Lines without ◆ are kept whole, so configdata has one
             // entry per file line.
-            for (lineIndex = lineFrom; lineIndex <= lineEnd; lineIndex += 1)
+            for (int lineIndex = 0; lineIndex < lines.Count; lineIndex++)
             {
-                if (Operators.ConditionalCompareObjectEqual(Interaction.CallByName(lines[lineIndex], "Contains", CallType.Method, "◆"), true, false) == true)
+                string setting = Conversions.ToString(lines[lineIndex]);
+                if (setting.Contains("◆"))
                 {
-                    markPos = Conversions.ToInteger(Interaction.CallByName(lines[lineIndex], "indexof", CallType.Method, "◆"));
-                    object argsubstring = Interaction.CallByName(lines[lineIndex], "substring", CallType.Method, 0, markPos);
-                    string configValue = Conversions.ToString(Conversions.ChangeType(argsubstring, typeof(string)));
-                    configdata.Add(configValue);
+                    markPos = setting.IndexOf("◆");
+                    configdata.Add(setting.Substring(0, markPos));
                 }
                 else
                 {
@@ -614,7 +598,7 @@ namespace WTE
                     if (shorimoji.Contains(txtShibori1.Text) & shorimoji.Contains(txtShibori2.Text) && Strings.InStr(shorimoji, txtTaisho.Text, compare) > 0)
                     {
                         shorimoji = Strings.Replace(shorimoji, txtTaisho.Text, txtChikango.Text, Compare: compare);
-                        chikanKensu = checked((int)Math.Round(chikanKensu + 1d));
+                        chikanKensu = checked(chikanKensu + 1);
                     }
 
                     // Every line, changed or not, is appended with CRLF; the last one is taken off
@@ -625,7 +609,6 @@ namespace WTE
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex0 = ex;
                 ProjectData.ClearProjectError();
             }
 
@@ -696,7 +679,7 @@ namespace WTE
             {
                 okikae.Add(reader.ReadLine());
                 // nangyou is the number of lines, so chikan's loop ends at nangyou - 1.
-                nangyou = checked((int)Math.Round(nangyou + 1d));
+                nangyou = checked(nangyou + 1);
             }
 
             reader.Close();
@@ -760,7 +743,7 @@ namespace WTE
         private void TextBox1_DragDrop(object sender, DragEventArgs e)
         {
             // The file-drop data is a string array. Its length gives the number of files.
-            int fileCount = Conversions.ToInteger(Interaction.CallByName(e.Data.GetData(DataFormats.FileDrop), "length", CallType.Get));
+            int fileCount = ((string[])e.Data.GetData(DataFormats.FileDrop)).Length;
 
             string resultList = "";
             // Checked before anything is read, so no file is opened or changed without a search
@@ -776,8 +759,7 @@ namespace WTE
             TextBox1.TextAlign = HorizontalAlignment.Left;
             for (int fileIndex = 0, loopTo = fileCount - 1; fileIndex <= loopTo; fileIndex += 1)
             {
-                object drag = e.Data.GetData(DataFormats.FileDrop);
-                string filePath = Conversions.ToString(NewLateBinding.LateIndexGet(drag, new object[] { fileIndex }, null));
+                string filePath = ((string[])e.Data.GetData(DataFormats.FileDrop))[fileIndex];
                 try
                 {
                     // Each dropped file is read in the main editor's current encoding, the one it
@@ -796,17 +778,15 @@ namespace WTE
                     }
                     else if (Operators.CompareString(My.MyProject.Forms.Form1.ToolStripLabel1.Text, "Shift_JIS", false) == 0)
                     {
-                        object drag1 = e.Data.GetData(DataFormats.FileDrop);
-                        var sjisWriter = new StreamWriter(Conversions.ToString(NewLateBinding.LateIndexGet(drag1, new object[] { fileIndex }, null)), false, Encoding.GetEncoding("shift_jis"));
+                        var sjisWriter = new StreamWriter(filePath, false, Encoding.GetEncoding("shift_jis"));
                         sjisWriter.Write(TextBox1.Text);
                         sjisWriter.Close();
                     }
                     else
                     {
-                        object drag2 = e.Data.GetData(DataFormats.FileDrop);
                         // Encoding.GetEncoding("UTF-8") writes a byte order mark at the start of
                         // the file.
-                        var utf8Writer = new StreamWriter(Conversions.ToString(NewLateBinding.LateIndexGet(drag2, new object[] { fileIndex }, null)), false, Encoding.GetEncoding("UTF-8"));
+                        var utf8Writer = new StreamWriter(filePath, false, Encoding.GetEncoding("UTF-8"));
                         utf8Writer.Write(TextBox1.Text);
                         utf8Writer.Close();
                     }

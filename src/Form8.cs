@@ -189,8 +189,7 @@ namespace WTE
         {
             // Shows the default Form1, the window the sub-windows and dialogs insert into, so
             // repeated clicks show that same window.
-            Form1 F1 = My.MyProject.Forms.Form1;
-            F1.Show();
+            My.MyProject.Forms.Form1.Show();
         }
 
         /// <summary>
