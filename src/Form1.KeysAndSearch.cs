@@ -559,7 +559,7 @@ namespace WTE
 
                 if (e.KeyCode == Keys.B)
                 {
-                    eseEeeMode();
+                    ChangeScreenColor();
                 }
 
                 if (e.KeyCode == Keys.N)

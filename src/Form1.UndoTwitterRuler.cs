@@ -232,10 +232,10 @@ namespace WTE
 
 		private void ToolStripButton22_Click(object sender, EventArgs e)
 		{
-			this.eseEeeMode();
+			this.ChangeScreenColor();
 		}
 
-		public void eseEeeMode()
+		public void ChangeScreenColor()
 		{
 			// Slot 15 holds the colour mode: 0 switches to green on black, anything else back to
 			// the system window colours.

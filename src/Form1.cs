@@ -521,8 +521,8 @@ namespace WTE
 
 
 		/// <summary>
-		/// Fixed at exactly two elements. Only indexes 0 and 1 are valid; anything else throws
-		/// IndexOutOfRangeException.
+		/// The constructor replaces it with the sixteen point sizes that ToolStripComboBox1 lists,
+		/// indexed by textsize.
 		/// </summary>
 		public int[] texthairetsu = new int[2];
 

@@ -567,14 +567,14 @@ namespace WTE
 
 		private void ChangeColorByText2(object sender, EventArgs e)
 		{
-			colorfulVoice();
+			ApplyTypedColor();
 		}
 
 		private void ChangeColorByText(object sender, KeyEventArgs e)
 		{
 			//Enterキーが押されたときは
 			if (e.KeyCode == Keys.Return) {
-				colorfulVoice();
+				ApplyTypedColor();
 			}
 		}
 
@@ -583,7 +583,7 @@ namespace WTE
 		/// integer, this shows the message, selects that box and stops. Channels already checked
 		/// keep their new slider value, but the preview is not repainted.
 		/// </summary>
-		public void colorfulVoice()
+		public void ApplyTypedColor()
 		{
 			int num;
 			//色を変更
