@@ -845,7 +845,7 @@ namespace WTE
             return kensuu;
         }
 
-        public object CountSquare()
+        public int CountSquare()
         {
             // The count of ■ characters equals the drop in length when they are removed. Example:
             // "a■b■" gives 4 - 2 = 2.

@@ -459,16 +459,15 @@ namespace WTE
 				for (int i = 1; i <= (int)Math.Round(unchecked(250.0 + (double)this.memoriIkutsuMade / 10.0)); i++)
 				{
 					this.colNo += (i * 10).ToString();
-					int num = i;
-					if (num < 10)
+					if (i < 10)
 					{
 						this.kuuhaku = "        ";
 					}
-					else if (num < 100)
+					else if (i < 100)
 					{
 						this.kuuhaku = "       ";
 					}
-					else if (num < 1000)
+					else if (i < 1000)
 					{
 						this.kuuhaku = "      ";
 					}

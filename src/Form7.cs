@@ -551,7 +551,7 @@ namespace WTE
             txtTaisho.Font = new Font(My.MyProject.Forms.Form1.configdata[14].ToString(), 9f);
             // Entries 2 and 3 hold the saved X and Y position, matching the order configkakikomi
             // writes: width, height, X, Y. Both must be non-empty before the position is used.
-            if (Operators.ConditionalCompareObjectEqual(Operators.ConditionalCompareObjectNotEqual(configdata[2], "", false), true, false) == true && Operators.ConditionalCompareObjectEqual(Operators.ConditionalCompareObjectNotEqual(configdata[3], "", false), true, false) == true)
+            if (Operators.ConditionalCompareObjectNotEqual(configdata[2], "", false) && Operators.ConditionalCompareObjectNotEqual(configdata[3], "", false))
             {
                 // Screen sizes are summed, not combined as a bounding box. For two 1920x1080
                 // screens the limits are 3840 and 2160, so a saved X of 4000 is ignored and
@@ -564,7 +564,7 @@ namespace WTE
                     totalHeight += screen.Bounds.Height;
                 }
 
-                if (Operators.ConditionalCompareObjectGreater(configdata[2], totalWidth, false) == true || Operators.ConditionalCompareObjectGreater(configdata[3], totalHeight, false) == true)
+                if (Operators.ConditionalCompareObjectGreater(configdata[2], totalWidth, false) || Operators.ConditionalCompareObjectGreater(configdata[3], totalHeight, false))
                 {
                 }
                 else
