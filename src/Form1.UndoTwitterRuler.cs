@@ -744,8 +744,7 @@ namespace WTE
 			checked
 			{
 				int num2 = this.rssNews.Count - 1;
-				int i = 0;
-				while (i <= num2)
+				for (int i = 0; i <= num2; i++)
 				{
 					try
 					{
@@ -783,7 +782,6 @@ namespace WTE
 						ProjectData.ClearProjectError();
 					}
 					form2i = form2i + "\r\n";
-					i++;
 				}
 				webClient.Dispose();
 				// Drops the CRLF placed before the first feed's title; with no feeds form2i stays
